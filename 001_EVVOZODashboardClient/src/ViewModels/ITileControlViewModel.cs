@@ -1,0 +1,18 @@
+using System.Collections.ObjectModel;
+using System.Windows;
+using System.Windows.Controls;
+using EVVOZO.Dashboard.Client.CustomEvents;
+using EVVOZO.Dashboard.Client.Settings;
+
+namespace EVVOZO.Dashboard.Client.ViewModels
+{
+    public interface ITileControlViewModel
+    {
+        /// <summary>
+        /// AddNewDashboard takes a settings model, not a dashboard view model.
+        /// </summary>
+        void AddNewDashboard(IDashboardSettingsModel dashboardSettings);
+        IDashboardViewModel CurrentDashboard { get; set; }
+        ObservableCollection<IDashboardViewModel> DisplayedDashboards { get; set; }
+    }
+}
