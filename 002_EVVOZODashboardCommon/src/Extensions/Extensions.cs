@@ -5,7 +5,7 @@ namespace EVVOZO.Dashboard.Common.Extensions
 {
     public static class Extensions
     {
-        public static string GetPropertyName<T>(Expression<Func<T>> action)
+        public static string GetPropertyName<T>(this Expression<Func<T>> action)
         {
             // Only plain member-access lambdas such as () => Name work. Any other body throws
             // InvalidCastException.

@@ -7,7 +7,6 @@ namespace EVVOZO.Dashboard.Common.Helpers
 	{
 		private readonly Action _command;
 		private readonly Func<bool> _canExecute;
-        private ICommand command;
 
         public event EventHandler CanExecuteChanged
 		{
@@ -30,7 +29,8 @@ namespace EVVOZO.Dashboard.Common.Helpers
 
         public DelegateCommand(ICommand command)
         {
-            this.command = command;
+            _command = () => command.Execute(null);
+            _canExecute = () => command.CanExecute(null);
         }
 
         public void Execute(object parameter)
