@@ -16,11 +16,11 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// The returned Response is the only result of an update. Check it before treating the
         /// change as applied.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdateOrganizationEmailAddress(EVVOZO.Dashboard.Common.Model.EmailAddress theEmailAddress, string securityContext) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdateOrganizationEmailAddress(EVVOZO.Dashboard.Client.IntegrationService.EmailAddress theEmailAddress, string securityContext) {
             return base.Channel.UpdateOrganizationEmailAddress(theEmailAddress, securityContext);
         }
         
-        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdateOrganizationEmailAddressAsync(EVVOZO.Dashboard.Common.Model.EmailAddress theEmailAddress, string securityContext) {
+        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdateOrganizationEmailAddressAsync(EVVOZO.Dashboard.Client.IntegrationService.EmailAddress theEmailAddress, string securityContext) {
             return base.Channel.UpdateOrganizationEmailAddressAsync(theEmailAddress, securityContext);
         }
         
@@ -52,7 +52,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// There is no pageSize parameter here, so the page size is whatever the service uses for
         /// this operation.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryOrganizationEmailAddress(EVVOZO.Dashboard.Common.Model.EmailAddressQuery theOrganizationEmailAddressQuery, int pageNumber, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Response.QueryReturn> emailAddresses, out int numberOfPages) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryOrganizationEmailAddress(EVVOZO.Dashboard.Client.IntegrationService.EmailAddressQuery theOrganizationEmailAddressQuery, int pageNumber, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.QueryReturn> emailAddresses, out int numberOfPages) {
             // Arguments are packed into a request message because the operation also returns
             // values through out parameters.
             EVVOZO.Dashboard.Client.IntegrationService.QueryOrganizationEmailAddressRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.QueryOrganizationEmailAddressRequest();
@@ -86,7 +86,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// itself is sent afterwards with ChunkOrganizationAttachment under that identifier.
         /// attachmentID is nullable, so check it for a value before using it.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response CreateOrganizationAttachment(EVVOZO.Dashboard.Common.Model.AttachmentInformation theAttachment, string securityContext, out System.Nullable<System.Guid> attachmentID) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response CreateOrganizationAttachment(EVVOZO.Dashboard.Client.IntegrationService.AttachmentInformation theAttachment, string securityContext, out System.Nullable<System.Guid> attachmentID) {
             EVVOZO.Dashboard.Client.IntegrationService.CreateOrganizationAttachmentRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.CreateOrganizationAttachmentRequest();
             inValue.theAttachment = theAttachment;
             inValue.securityContext = securityContext;
@@ -193,7 +193,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// Reads the attachment information only, not its content. The content comes through
         /// ReadOrganizationAttachmentChunk.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response ReadOrganizationAttachment(System.Guid attachmentID, System.Guid orgID, string securityContext, out EVVOZO.Dashboard.Common.Model.AttachmentInformation theAttachment) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response ReadOrganizationAttachment(System.Guid attachmentID, System.Guid orgID, string securityContext, out EVVOZO.Dashboard.Client.IntegrationService.AttachmentInformation theAttachment) {
             EVVOZO.Dashboard.Client.IntegrationService.ReadOrganizationAttachmentRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.ReadOrganizationAttachmentRequest();
             inValue.attachmentID = attachmentID;
             inValue.orgID = orgID;
@@ -210,11 +210,11 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// <summary>
         /// Updates attachment information. Content changes go through the chunk operations instead.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdateOrganizationAttachment(EVVOZO.Dashboard.Common.Model.AttachmentInformation theAttachment, string securityContext) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdateOrganizationAttachment(EVVOZO.Dashboard.Client.IntegrationService.AttachmentInformation theAttachment, string securityContext) {
             return base.Channel.UpdateOrganizationAttachment(theAttachment, securityContext);
         }
         
-        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdateOrganizationAttachmentAsync(EVVOZO.Dashboard.Common.Model.AttachmentInformation theAttachment, string securityContext) {
+        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdateOrganizationAttachmentAsync(EVVOZO.Dashboard.Client.IntegrationService.AttachmentInformation theAttachment, string securityContext) {
             return base.Channel.UpdateOrganizationAttachmentAsync(theAttachment, securityContext);
         }
         
@@ -227,7 +227,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// theItemID is nullable and is taken straight from the response. Check it for a value
         /// before using it as the item's identifier.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response CreateItem(EVVOZO.Dashboard.Common.InformationModel.Item theItem, string securityContext, out System.Nullable<System.Guid> theItemID) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response CreateItem(EVVOZO.Dashboard.Client.IntegrationService.Item theItem, string securityContext, out System.Nullable<System.Guid> theItemID) {
             EVVOZO.Dashboard.Client.IntegrationService.CreateItemRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.CreateItemRequest();
             inValue.theItem = theItem;
             inValue.securityContext = securityContext;
@@ -249,7 +249,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// theItem is assigned from the response even when the returned Response reports a problem.
         /// Check the status before relying on it.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response ReadItem(System.Guid itemID, string securityContext, out EVVOZO.Dashboard.Common.InformationModel.Item theItem) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response ReadItem(System.Guid itemID, string securityContext, out EVVOZO.Dashboard.Client.IntegrationService.Item theItem) {
             EVVOZO.Dashboard.Client.IntegrationService.ReadItemRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.ReadItemRequest();
             inValue.itemID = itemID;
             inValue.securityContext = securityContext;
@@ -266,11 +266,11 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// The whole Item object is sent. The Item is expected to carry its own identifier, since
         /// none is passed separately.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdateItem(EVVOZO.Dashboard.Common.InformationModel.Item theItem, string securityContext) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdateItem(EVVOZO.Dashboard.Client.IntegrationService.Item theItem, string securityContext) {
             return base.Channel.UpdateItem(theItem, securityContext);
         }
         
-        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdateItemAsync(EVVOZO.Dashboard.Common.InformationModel.Item theItem, string securityContext) {
+        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdateItemAsync(EVVOZO.Dashboard.Client.IntegrationService.Item theItem, string securityContext) {
             return base.Channel.UpdateItemAsync(theItem, securityContext);
         }
         
@@ -291,7 +291,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// Paged item query with the service's page size. QueryItem2 is the variant that lets the
         /// caller set pageSize.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryItem(EVVOZO.Dashboard.Common.Model.ItemQuery theItemQuery, int pageNumber, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Response.QueryReturn> items, out int numberOfPages) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryItem(EVVOZO.Dashboard.Client.IntegrationService.ItemQuery theItemQuery, int pageNumber, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.QueryReturn> items, out int numberOfPages) {
             EVVOZO.Dashboard.Client.IntegrationService.QueryItemRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.QueryItemRequest();
             inValue.theItemQuery = theItemQuery;
             inValue.pageNumber = pageNumber;
@@ -316,7 +316,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// differs from GetIncidentsBySavedQuery. Both are ints, so a swap compiles silently. For
         /// example, 45 matches at pageSize 20 span 3 pages.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryItem2(EVVOZO.Dashboard.Common.Model.ItemQuery theItemQuery, int pageNumber, int pageSize, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Response.QueryReturn> items, out int numberOfPages) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryItem2(EVVOZO.Dashboard.Client.IntegrationService.ItemQuery theItemQuery, int pageNumber, int pageSize, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.QueryReturn> items, out int numberOfPages) {
             EVVOZO.Dashboard.Client.IntegrationService.QueryItem2Request inValue = new EVVOZO.Dashboard.Client.IntegrationService.QueryItem2Request();
             inValue.theItemQuery = theItemQuery;
             inValue.pageNumber = pageNumber;
@@ -341,7 +341,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// History entries come back as a list of QueryReturn, the same shape used by the query
         /// operations, and there is no paging on this call.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response GetItemHistory(System.Guid itemID, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Response.QueryReturn> theHistory) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GetItemHistory(System.Guid itemID, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.QueryReturn> theHistory) {
             EVVOZO.Dashboard.Client.IntegrationService.GetItemHistoryRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GetItemHistoryRequest();
             inValue.itemID = itemID;
             inValue.securityContext = securityContext;
@@ -363,7 +363,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// Same two-step pattern as organization attachments: create the information first, then
         /// send content with ChunkItemAttachment under the returned attachmentID.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response CreateItemAttachment(EVVOZO.Dashboard.Common.Model.AttachmentInformation theAttachment, string securityContext, out System.Nullable<System.Guid> attachmentID) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response CreateItemAttachment(EVVOZO.Dashboard.Client.IntegrationService.AttachmentInformation theAttachment, string securityContext, out System.Nullable<System.Guid> attachmentID) {
             EVVOZO.Dashboard.Client.IntegrationService.CreateItemAttachmentRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.CreateItemAttachmentRequest();
             inValue.theAttachment = theAttachment;
             inValue.securityContext = securityContext;
@@ -458,7 +458,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// <summary>
         /// Returns attachment information only. The content is read with ReadItemAttachmentChunk.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response ReadItemAttachment(System.Guid attachmentID, System.Guid itemID, string securityContext, out EVVOZO.Dashboard.Common.Model.AttachmentInformation theAttachment) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response ReadItemAttachment(System.Guid attachmentID, System.Guid itemID, string securityContext, out EVVOZO.Dashboard.Client.IntegrationService.AttachmentInformation theAttachment) {
             EVVOZO.Dashboard.Client.IntegrationService.ReadItemAttachmentRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.ReadItemAttachmentRequest();
             inValue.attachmentID = attachmentID;
             inValue.itemID = itemID;
@@ -472,11 +472,11 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.ReadItemAttachmentAsync(request);
         }
         
-        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdateItemAttachment(EVVOZO.Dashboard.Common.Model.AttachmentInformation theAttachment, string securityContext) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdateItemAttachment(EVVOZO.Dashboard.Client.IntegrationService.AttachmentInformation theAttachment, string securityContext) {
             return base.Channel.UpdateItemAttachment(theAttachment, securityContext);
         }
         
-        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdateItemAttachmentAsync(EVVOZO.Dashboard.Common.Model.AttachmentInformation theAttachment, string securityContext) {
+        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdateItemAttachmentAsync(EVVOZO.Dashboard.Client.IntegrationService.AttachmentInformation theAttachment, string securityContext) {
             return base.Channel.UpdateItemAttachmentAsync(theAttachment, securityContext);
         }
         
@@ -510,7 +510,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// The only input is securityContext, so which saved queries come back is decided by the
         /// service from that context.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response GetSavedQueries(string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Model.SavedQuery> savedQueries) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GetSavedQueries(string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.SavedQuery> savedQueries) {
             EVVOZO.Dashboard.Client.IntegrationService.GetSavedQueriesRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GetSavedQueriesRequest();
             inValue.securityContext = securityContext;
             EVVOZO.Dashboard.Client.IntegrationService.GetSavedQueriesResponse retVal = ((EVVOZO.Dashboard.Client.IntegrationService.IntegrationService)(this)).GetSavedQueries(inValue);
@@ -532,7 +532,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// pageSize precedes pageNumber. Passing pageNumber where pageSize is expected still
         /// compiles, because both are ints.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response GetIncidentsBySavedQuery(string securityContext, System.Guid savedQueryID, int pageSize, int pageNumber, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Response.QueryReturn> incidents, out int numberOfPages) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GetIncidentsBySavedQuery(string securityContext, System.Guid savedQueryID, int pageSize, int pageNumber, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.QueryReturn> incidents, out int numberOfPages) {
             EVVOZO.Dashboard.Client.IntegrationService.GetIncidentsBySavedQueryRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GetIncidentsBySavedQueryRequest();
             inValue.securityContext = securityContext;
             inValue.savedQueryID = savedQueryID;
@@ -559,7 +559,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// theIncidentID is nullable. Check it for a value before using it, for example as the
         /// parent of a narrative.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response CreateIncident(EVVOZO.Dashboard.Common.InformationModel.Incident theIncident, string securityContext, out System.Nullable<System.Guid> theIncidentID) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response CreateIncident(EVVOZO.Dashboard.Client.IntegrationService.Incident theIncident, string securityContext, out System.Nullable<System.Guid> theIncidentID) {
             EVVOZO.Dashboard.Client.IntegrationService.CreateIncidentRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.CreateIncidentRequest();
             inValue.theIncident = theIncident;
             inValue.securityContext = securityContext;
@@ -581,7 +581,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// theIncident comes from the response regardless of the returned status. Check the status
         /// before using it.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response ReadIncident(System.Guid incidentID, string securityContext, out EVVOZO.Dashboard.Common.InformationModel.Incident theIncident) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response ReadIncident(System.Guid incidentID, string securityContext, out EVVOZO.Dashboard.Client.IntegrationService.Incident theIncident) {
             EVVOZO.Dashboard.Client.IntegrationService.ReadIncidentRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.ReadIncidentRequest();
             inValue.incidentID = incidentID;
             inValue.securityContext = securityContext;
@@ -598,11 +598,11 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// The full Incident is sent. Its own identifier selects the record, since none is passed
         /// separately.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdateIncident(EVVOZO.Dashboard.Common.InformationModel.Incident theIncident, string securityContext) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdateIncident(EVVOZO.Dashboard.Client.IntegrationService.Incident theIncident, string securityContext) {
             return base.Channel.UpdateIncident(theIncident, securityContext);
         }
         
-        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdateIncidentAsync(EVVOZO.Dashboard.Common.InformationModel.Incident theIncident, string securityContext) {
+        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdateIncidentAsync(EVVOZO.Dashboard.Client.IntegrationService.Incident theIncident, string securityContext) {
             return base.Channel.UpdateIncidentAsync(theIncident, securityContext);
         }
         
@@ -615,7 +615,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// Paged incident query with the service's page size. The result list is named inc.
         /// QueryIncident2 adds pageSize.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryIncident(EVVOZO.Dashboard.Common.Model.IncidentQuery theIncidentQuery, int pageNumber, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Response.QueryReturn> inc, out int numberOfPages) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryIncident(EVVOZO.Dashboard.Client.IntegrationService.IncidentQuery theIncidentQuery, int pageNumber, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.QueryReturn> inc, out int numberOfPages) {
             EVVOZO.Dashboard.Client.IntegrationService.QueryIncidentRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.QueryIncidentRequest();
             inValue.theIncidentQuery = theIncidentQuery;
             inValue.pageNumber = pageNumber;
@@ -638,7 +638,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// <summary>
         /// pageNumber precedes pageSize, the same as QueryItem2 but not GetIncidentsBySavedQuery.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryIncident2(EVVOZO.Dashboard.Common.Model.IncidentQuery theIncidentQuery, int pageNumber, int pageSize, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Response.QueryReturn> inc, out int numberOfPages) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryIncident2(EVVOZO.Dashboard.Client.IntegrationService.IncidentQuery theIncidentQuery, int pageNumber, int pageSize, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.QueryReturn> inc, out int numberOfPages) {
             EVVOZO.Dashboard.Client.IntegrationService.QueryIncident2Request inValue = new EVVOZO.Dashboard.Client.IntegrationService.QueryIncident2Request();
             inValue.theIncidentQuery = theIncidentQuery;
             inValue.pageNumber = pageNumber;
@@ -664,7 +664,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// entries rather than QueryReturn. Code that consumes QueryIncident output cannot take
         /// this list unchanged.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryIncidentForSites(EVVOZO.Dashboard.Common.Model.IncidentQuery theIncidentQuery, int pageNumber, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Response.SiteRollupWithRelatedCount> inc, out int numberOfPages) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryIncidentForSites(EVVOZO.Dashboard.Client.IntegrationService.IncidentQuery theIncidentQuery, int pageNumber, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.SiteRollupWithRelatedCount> inc, out int numberOfPages) {
             EVVOZO.Dashboard.Client.IntegrationService.QueryIncidentForSitesRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.QueryIncidentForSitesRequest();
             inValue.theIncidentQuery = theIncidentQuery;
             inValue.pageNumber = pageNumber;
@@ -699,7 +699,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// Narratives are created separately from incidents. theIncNarrativeID is nullable and
         /// should be checked for a value.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response CreateIncidentNarrative(EVVOZO.Dashboard.Common.InformationModel.IncidentNarrative theIncNarrative, string securityContext, out System.Nullable<System.Guid> theIncNarrativeID) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response CreateIncidentNarrative(EVVOZO.Dashboard.Client.IntegrationService.IncidentNarrative theIncNarrative, string securityContext, out System.Nullable<System.Guid> theIncNarrativeID) {
             EVVOZO.Dashboard.Client.IntegrationService.CreateIncidentNarrativeRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.CreateIncidentNarrativeRequest();
             inValue.theIncNarrative = theIncNarrative;
             inValue.securityContext = securityContext;
@@ -721,7 +721,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// theIncidentNarrative is assigned from the response even when the returned status reports
         /// a problem.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response ReadIncidentNarrative(System.Guid incidentNarrativeID, string securityContext, out EVVOZO.Dashboard.Common.InformationModel.IncidentNarrative theIncidentNarrative) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response ReadIncidentNarrative(System.Guid incidentNarrativeID, string securityContext, out EVVOZO.Dashboard.Client.IntegrationService.IncidentNarrative theIncidentNarrative) {
             EVVOZO.Dashboard.Client.IntegrationService.ReadIncidentNarrativeRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.ReadIncidentNarrativeRequest();
             inValue.incidentNarrativeID = incidentNarrativeID;
             inValue.securityContext = securityContext;
@@ -734,11 +734,11 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.ReadIncidentNarrativeAsync(request);
         }
         
-        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdateIncidentNarrative(EVVOZO.Dashboard.Common.InformationModel.IncidentNarrative theIncidentNarrative, string securityContext) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdateIncidentNarrative(EVVOZO.Dashboard.Client.IntegrationService.IncidentNarrative theIncidentNarrative, string securityContext) {
             return base.Channel.UpdateIncidentNarrative(theIncidentNarrative, securityContext);
         }
         
-        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdateIncidentNarrativeAsync(EVVOZO.Dashboard.Common.InformationModel.IncidentNarrative theIncidentNarrative, string securityContext) {
+        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdateIncidentNarrativeAsync(EVVOZO.Dashboard.Client.IntegrationService.IncidentNarrative theIncidentNarrative, string securityContext) {
             return base.Channel.UpdateIncidentNarrativeAsync(theIncidentNarrative, securityContext);
         }
         
@@ -751,7 +751,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// Paged narrative query without a pageSize parameter, so it uses the service's page size.
         /// The output list is named inc, as in the incident queries.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryIncidentNarrative(EVVOZO.Dashboard.Common.Model.IncidentNarrativeQuery theIncidentNarrativeQuery, int pageNumber, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Response.QueryReturn> inc, out int numberOfPages) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryIncidentNarrative(EVVOZO.Dashboard.Client.IntegrationService.IncidentNarrativeQuery theIncidentNarrativeQuery, int pageNumber, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.QueryReturn> inc, out int numberOfPages) {
             EVVOZO.Dashboard.Client.IntegrationService.QueryIncidentNarrativeRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.QueryIncidentNarrativeRequest();
             inValue.theIncidentNarrativeQuery = theIncidentNarrativeQuery;
             inValue.pageNumber = pageNumber;

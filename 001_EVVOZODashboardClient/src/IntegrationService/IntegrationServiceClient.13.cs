@@ -1,6 +1,4 @@
 namespace EVVOZO.Dashboard.Client.IntegrationService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class IntegrationServiceClient : System.ServiceModel.ClientBase<IntegrationService>, IntegrationService {
         public System.Threading.Tasks.Task<Response> UpdatePersonAddressAsync(Address theAddress, string securityContext) {
             return base.Channel.UpdatePersonAddressAsync(theAddress, securityContext);

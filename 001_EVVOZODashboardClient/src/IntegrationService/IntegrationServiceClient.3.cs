@@ -18,13 +18,13 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// onto the channel. The service's Response is the only outcome; check it, since nothing
         /// here throws on a rejected update.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdateOrganizationToVehicleLink(EVVOZO.Dashboard.CSIntegrationInterface.OrganizationToVehicleLink theOrganizationToVehiclenLink, string securityContext) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdateOrganizationToVehicleLink(EVVOZO.Dashboard.Client.IntegrationService.OrganizationToVehicleLink theOrganizationToVehiclenLink, string securityContext) {
             // securityContext is sent with every call, and the client keeps no session state of
             // its own. Any expiry or refresh of that context has to be handled by the caller.
             return base.Channel.UpdateOrganizationToVehicleLink(theOrganizationToVehiclenLink, securityContext);
         }
         
-        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdateOrganizationToVehicleLinkAsync(EVVOZO.Dashboard.CSIntegrationInterface.OrganizationToVehicleLink theOrganizationToVehiclenLink, string securityContext) {
+        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdateOrganizationToVehicleLinkAsync(EVVOZO.Dashboard.Client.IntegrationService.OrganizationToVehicleLink theOrganizationToVehiclenLink, string securityContext) {
             return base.Channel.UpdateOrganizationToVehicleLinkAsync(theOrganizationToVehiclenLink, securityContext);
         }
         
@@ -56,7 +56,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// values. pageNumber is passed through unchanged, with no range check here, so its base
         /// and its bounds are decided by the service.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryOrganizationToVehicleLink(EVVOZO.Dashboard.CSIntegrationInterface.OrganizationToVehicleLinkQuery theOrganizationToVehicleLinkQuery, int pageNumber, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.QueryReturn> links, out int numberOfPages) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryOrganizationToVehicleLink(EVVOZO.Dashboard.Client.IntegrationService.OrganizationToVehicleLinkQuery theOrganizationToVehicleLinkQuery, int pageNumber, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.QueryReturn> links, out int numberOfPages) {
             EVVOZO.Dashboard.Client.IntegrationService.QueryOrganizationToVehicleLinkRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.QueryOrganizationToVehicleLinkRequest();
             inValue.theOrganizationToVehicleLinkQuery = theOrganizationToVehicleLinkQuery;
             inValue.pageNumber = pageNumber;
@@ -94,7 +94,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// service does not create the link, and read CreatePersonToOrganizationLinkResult before
         /// using the ID.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response CreatePersonToOrganizationLink(EVVOZO.Dashboard.CSIntegrationInterface.PersonToOrganizationLink thePersonToOrganization, string securityContext, out System.Nullable<System.Guid> thePersonToOrganizationLinkID) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response CreatePersonToOrganizationLink(EVVOZO.Dashboard.Client.IntegrationService.PersonToOrganizationLink thePersonToOrganization, string securityContext, out System.Nullable<System.Guid> thePersonToOrganizationLinkID) {
             EVVOZO.Dashboard.Client.IntegrationService.CreatePersonToOrganizationLinkRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.CreatePersonToOrganizationLinkRequest();
             inValue.thePersonToOrganization = thePersonToOrganization;
             inValue.securityContext = securityContext;
@@ -122,7 +122,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// Reads one link by its ID. The link arrives through the out parameter and may be null
         /// when the Response reports a failure or no match, so test the Response first.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response ReadPersonToOrganizationLink(System.Guid PersonToOrganizationLinkID, string securityContext, out EVVOZO.Dashboard.CSIntegrationInterface.PersonToOrganizationLink thePersonToOrganizationLink) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response ReadPersonToOrganizationLink(System.Guid PersonToOrganizationLinkID, string securityContext, out EVVOZO.Dashboard.Client.IntegrationService.PersonToOrganizationLink thePersonToOrganizationLink) {
             EVVOZO.Dashboard.Client.IntegrationService.ReadPersonToOrganizationLinkRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.ReadPersonToOrganizationLinkRequest();
             inValue.PersonToOrganizationLinkID = PersonToOrganizationLinkID;
             inValue.securityContext = securityContext;
@@ -139,11 +139,11 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.ReadPersonToOrganizationLinkAsync(request);
         }
         
-        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdatePersonToOrganizationLink(EVVOZO.Dashboard.CSIntegrationInterface.PersonToOrganizationLink thePersonToOrganizationnLink, string securityContext) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdatePersonToOrganizationLink(EVVOZO.Dashboard.Client.IntegrationService.PersonToOrganizationLink thePersonToOrganizationnLink, string securityContext) {
             return base.Channel.UpdatePersonToOrganizationLink(thePersonToOrganizationnLink, securityContext);
         }
         
-        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdatePersonToOrganizationLinkAsync(EVVOZO.Dashboard.CSIntegrationInterface.PersonToOrganizationLink thePersonToOrganizationnLink, string securityContext) {
+        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdatePersonToOrganizationLinkAsync(EVVOZO.Dashboard.Client.IntegrationService.PersonToOrganizationLink thePersonToOrganizationnLink, string securityContext) {
             return base.Channel.UpdatePersonToOrganizationLinkAsync(thePersonToOrganizationnLink, securityContext);
         }
         
@@ -164,7 +164,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// Same paging contract as the other link queries. Each call fetches one page, and
         /// numberOfPages tells the caller how many calls are needed to walk the whole result set.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryPersonToOrganizationLink(EVVOZO.Dashboard.CSIntegrationInterface.PersonToOrganizationLinkQuery thePersonToOrganizationLinkQuery, int pageNumber, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.QueryReturn> links, out int numberOfPages) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryPersonToOrganizationLink(EVVOZO.Dashboard.Client.IntegrationService.PersonToOrganizationLinkQuery thePersonToOrganizationLinkQuery, int pageNumber, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.QueryReturn> links, out int numberOfPages) {
             EVVOZO.Dashboard.Client.IntegrationService.QueryPersonToOrganizationLinkRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.QueryPersonToOrganizationLinkRequest();
             inValue.thePersonToOrganizationLinkQuery = thePersonToOrganizationLinkQuery;
             inValue.pageNumber = pageNumber;
@@ -188,7 +188,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// Same create pattern as the other link types. The returned ID is nullable and is only
         /// meaningful when CreatePersonToVehicleLinkResult reports success.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response CreatePersonToVehicleLink(EVVOZO.Dashboard.CSIntegrationInterface.PersonToVehicleLink thePersonToVehicle, string securityContext, out System.Nullable<System.Guid> thePersonToVehicleLinkID) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response CreatePersonToVehicleLink(EVVOZO.Dashboard.Client.IntegrationService.PersonToVehicleLink thePersonToVehicle, string securityContext, out System.Nullable<System.Guid> thePersonToVehicleLinkID) {
             EVVOZO.Dashboard.Client.IntegrationService.CreatePersonToVehicleLinkRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.CreatePersonToVehicleLinkRequest();
             inValue.thePersonToVehicle = thePersonToVehicle;
             inValue.securityContext = securityContext;
@@ -213,7 +213,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// The out link may be null when the read fails. Callers should branch on the returned
         /// Response rather than on whether the link is null.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response ReadPersonToVehicleLink(System.Guid PersonToVehicleLinkID, string securityContext, out EVVOZO.Dashboard.CSIntegrationInterface.PersonToVehicleLink thePersonToVehicleLink) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response ReadPersonToVehicleLink(System.Guid PersonToVehicleLinkID, string securityContext, out EVVOZO.Dashboard.Client.IntegrationService.PersonToVehicleLink thePersonToVehicleLink) {
             EVVOZO.Dashboard.Client.IntegrationService.ReadPersonToVehicleLinkRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.ReadPersonToVehicleLinkRequest();
             inValue.PersonToVehicleLinkID = PersonToVehicleLinkID;
             inValue.securityContext = securityContext;
@@ -230,11 +230,11 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// Sends the whole link object. Whatever fields the service treats as the key and as
         /// updatable are decided on the far side, not here.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdatePersonToVehicleLink(EVVOZO.Dashboard.CSIntegrationInterface.PersonToVehicleLink thePersonToVehiclenLink, string securityContext) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdatePersonToVehicleLink(EVVOZO.Dashboard.Client.IntegrationService.PersonToVehicleLink thePersonToVehiclenLink, string securityContext) {
             return base.Channel.UpdatePersonToVehicleLink(thePersonToVehiclenLink, securityContext);
         }
         
-        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdatePersonToVehicleLinkAsync(EVVOZO.Dashboard.CSIntegrationInterface.PersonToVehicleLink thePersonToVehiclenLink, string securityContext) {
+        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdatePersonToVehicleLinkAsync(EVVOZO.Dashboard.Client.IntegrationService.PersonToVehicleLink thePersonToVehiclenLink, string securityContext) {
             return base.Channel.UpdatePersonToVehicleLinkAsync(thePersonToVehiclenLink, securityContext);
         }
         
@@ -255,7 +255,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// One page per call. To collect everything, loop pageNumber across the range implied by
         /// numberOfPages from the first response.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryPersonToVehicleLink(EVVOZO.Dashboard.CSIntegrationInterface.PersonToVehicleLinkQuery thePersonToVehicleLinkQuery, int pageNumber, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.QueryReturn> links, out int numberOfPages) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryPersonToVehicleLink(EVVOZO.Dashboard.Client.IntegrationService.PersonToVehicleLinkQuery thePersonToVehicleLinkQuery, int pageNumber, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.QueryReturn> links, out int numberOfPages) {
             EVVOZO.Dashboard.Client.IntegrationService.QueryPersonToVehicleLinkRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.QueryPersonToVehicleLinkRequest();
             inValue.thePersonToVehicleLinkQuery = thePersonToVehicleLinkQuery;
             inValue.pageNumber = pageNumber;
@@ -279,7 +279,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// Creates an incident-to-case link. The nullable ID in the out parameter is the handle
         /// that the later read, update and delete calls need.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response CreateIncidentToCaseLink(EVVOZO.Dashboard.CSIntegrationInterface.IncidentToCaseLink theIncidentToCaseLink, string securityContext, out System.Nullable<System.Guid> theIncidentToCaseLinkID) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response CreateIncidentToCaseLink(EVVOZO.Dashboard.Client.IntegrationService.IncidentToCaseLink theIncidentToCaseLink, string securityContext, out System.Nullable<System.Guid> theIncidentToCaseLinkID) {
             EVVOZO.Dashboard.Client.IntegrationService.CreateIncidentToCaseLinkRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.CreateIncidentToCaseLinkRequest();
             inValue.theIncidentToCaseLink = theIncidentToCaseLink;
             inValue.securityContext = securityContext;
@@ -304,7 +304,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// Reads by IncidentToCaseLinkID. Passing Guid.Empty is not rejected here; it is sent to
         /// the service as is.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response ReadIncidentToCaseLink(System.Guid IncidentToCaseLinkID, string securityContext, out EVVOZO.Dashboard.CSIntegrationInterface.IncidentToCaseLink theIncidentToCaseLink) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response ReadIncidentToCaseLink(System.Guid IncidentToCaseLinkID, string securityContext, out EVVOZO.Dashboard.Client.IntegrationService.IncidentToCaseLink theIncidentToCaseLink) {
             EVVOZO.Dashboard.Client.IntegrationService.ReadIncidentToCaseLinkRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.ReadIncidentToCaseLinkRequest();
             inValue.IncidentToCaseLinkID = IncidentToCaseLinkID;
             inValue.securityContext = securityContext;
@@ -317,11 +317,11 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.ReadIncidentToCaseLinkAsync(request);
         }
         
-        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdateIncidentToCaseLink(EVVOZO.Dashboard.CSIntegrationInterface.IncidentToCaseLink theIncidentToCaseLink, string securityContext) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdateIncidentToCaseLink(EVVOZO.Dashboard.Client.IntegrationService.IncidentToCaseLink theIncidentToCaseLink, string securityContext) {
             return base.Channel.UpdateIncidentToCaseLink(theIncidentToCaseLink, securityContext);
         }
         
-        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdateIncidentToCaseLinkAsync(EVVOZO.Dashboard.CSIntegrationInterface.IncidentToCaseLink theIncidentToCaseLink, string securityContext) {
+        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdateIncidentToCaseLinkAsync(EVVOZO.Dashboard.Client.IntegrationService.IncidentToCaseLink theIncidentToCaseLink, string securityContext) {
             return base.Channel.UpdateIncidentToCaseLinkAsync(theIncidentToCaseLink, securityContext);
         }
         
@@ -343,7 +343,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// of the same name. The wire contract binds through that field, so renaming one side alone
         /// would break the request shape.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryIncidentToCaseLink(EVVOZO.Dashboard.CSIntegrationInterface.IncidentToCaseLinkQuery theIncidentLinkQuery, int pageNumber, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.QueryReturn> links, out int numberOfPages) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryIncidentToCaseLink(EVVOZO.Dashboard.Client.IntegrationService.IncidentToCaseLinkQuery theIncidentLinkQuery, int pageNumber, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.QueryReturn> links, out int numberOfPages) {
             EVVOZO.Dashboard.Client.IntegrationService.QueryIncidentToCaseLinkRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.QueryIncidentToCaseLinkRequest();
             inValue.theIncidentLinkQuery = theIncidentLinkQuery;
             inValue.pageNumber = pageNumber;
@@ -367,7 +367,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// Creates a case link. As with the other creates, treat a null ID as no link created,
         /// whatever else the caller expects.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response CreateCaseLink(EVVOZO.Dashboard.CSIntegrationInterface.CaseLink theCaseLink, string securityContext, out System.Nullable<System.Guid> theCaseLinkID) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response CreateCaseLink(EVVOZO.Dashboard.Client.IntegrationService.CaseLink theCaseLink, string securityContext, out System.Nullable<System.Guid> theCaseLinkID) {
             EVVOZO.Dashboard.Client.IntegrationService.CreateCaseLinkRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.CreateCaseLinkRequest();
             inValue.theCaseLink = theCaseLink;
             inValue.securityContext = securityContext;
@@ -394,7 +394,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// may therefore be null or partially populated and should not be used without a status
         /// check.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response ReadCaseLink(System.Guid CaseLinkID, string securityContext, out EVVOZO.Dashboard.CSIntegrationInterface.CaseLink theCaseLink) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response ReadCaseLink(System.Guid CaseLinkID, string securityContext, out EVVOZO.Dashboard.Client.IntegrationService.CaseLink theCaseLink) {
             EVVOZO.Dashboard.Client.IntegrationService.ReadCaseLinkRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.ReadCaseLinkRequest();
             inValue.CaseLinkID = CaseLinkID;
             inValue.securityContext = securityContext;
@@ -407,11 +407,11 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.ReadCaseLinkAsync(request);
         }
         
-        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdateCaseLink(EVVOZO.Dashboard.CSIntegrationInterface.CaseLink theCaseLink, string securityContext) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response UpdateCaseLink(EVVOZO.Dashboard.Client.IntegrationService.CaseLink theCaseLink, string securityContext) {
             return base.Channel.UpdateCaseLink(theCaseLink, securityContext);
         }
         
-        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdateCaseLinkAsync(EVVOZO.Dashboard.CSIntegrationInterface.CaseLink theCaseLink, string securityContext) {
+        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> UpdateCaseLinkAsync(EVVOZO.Dashboard.Client.IntegrationService.CaseLink theCaseLink, string securityContext) {
             return base.Channel.UpdateCaseLinkAsync(theCaseLink, securityContext);
         }
         
@@ -432,7 +432,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         /// Paged case link query. links may be empty on a page past the end, depending on the
         /// service; numberOfPages is the bound to respect.
         /// </summary>
-        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryCaseLink(EVVOZO.Dashboard.CSIntegrationInterface.CaseLinkQuery theCaseLinkQuery, int pageNumber, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.QueryReturn> links, out int numberOfPages) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response QueryCaseLink(EVVOZO.Dashboard.Client.IntegrationService.CaseLinkQuery theCaseLinkQuery, int pageNumber, string securityContext, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.QueryReturn> links, out int numberOfPages) {
             EVVOZO.Dashboard.Client.IntegrationService.QueryCaseLinkRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.QueryCaseLinkRequest();
             inValue.theCaseLinkQuery = theCaseLinkQuery;
             inValue.pageNumber = pageNumber;

@@ -246,34 +246,34 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.IntegerCriteria> DefaultAccessLevelIDField;
+        private System.Collections.Generic.List<IntegerCriteria> DefaultAccessLevelIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.GuidCriteria> DefaultCurrencyIDField;
+        private System.Collections.Generic.List<GuidCriteria> DefaultCurrencyIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.IntegerCriteria> DefaultLanguageIDField;
+        private System.Collections.Generic.List<IntegerCriteria> DefaultLanguageIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.GuidCriteria> DefaultOrgRollupIDField;
+        private System.Collections.Generic.List<GuidCriteria> DefaultOrgRollupIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.GuidCriteria> DefaultOrganizationIDField;
+        private System.Collections.Generic.List<GuidCriteria> DefaultOrganizationIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.GuidCriteria> DefaultPrivacyIDField;
+        private System.Collections.Generic.List<GuidCriteria> DefaultPrivacyIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.StringCriteria> DefaultRoleRightsXMLField;
+        private System.Collections.Generic.List<StringCriteria> DefaultRoleRightsXMLField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.GuidCriteria> DefaultWorkgroupIDField;
+        private System.Collections.Generic.List<GuidCriteria> DefaultWorkgroupIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.BooleanCriteria> LockedField;
+        private System.Collections.Generic.List<BooleanCriteria> LockedField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.DateTimeCriteria> LockedDateTimeField;
+        private System.Collections.Generic.List<DateTimeCriteria> LockedDateTimeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string QueryOperatorField;
@@ -282,13 +282,13 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         private System.Collections.Generic.List<string> ReturnedFieldNamesField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.StringCriteria> RoleDescriptionField;
+        private System.Collections.Generic.List<StringCriteria> RoleDescriptionField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.StringCriteria> RoleNameField;
+        private System.Collections.Generic.List<StringCriteria> RoleNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.BooleanCriteria> SubAdminOnNewUserField;
+        private System.Collections.Generic.List<BooleanCriteria> SubAdminOnNewUserField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -301,7 +301,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.IntegerCriteria> DefaultAccessLevelID {
+        public System.Collections.Generic.List<IntegerCriteria> DefaultAccessLevelID {
             get {
                 return this.DefaultAccessLevelIDField;
             }
@@ -314,7 +314,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.GuidCriteria> DefaultCurrencyID {
+        public System.Collections.Generic.List<GuidCriteria> DefaultCurrencyID {
             get {
                 return this.DefaultCurrencyIDField;
             }
@@ -327,7 +327,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.IntegerCriteria> DefaultLanguageID {
+        public System.Collections.Generic.List<IntegerCriteria> DefaultLanguageID {
             get {
                 return this.DefaultLanguageIDField;
             }
@@ -340,7 +340,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.GuidCriteria> DefaultOrgRollupID {
+        public System.Collections.Generic.List<GuidCriteria> DefaultOrgRollupID {
             get {
                 return this.DefaultOrgRollupIDField;
             }
@@ -353,7 +353,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.GuidCriteria> DefaultOrganizationID {
+        public System.Collections.Generic.List<GuidCriteria> DefaultOrganizationID {
             get {
                 return this.DefaultOrganizationIDField;
             }
@@ -366,7 +366,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.GuidCriteria> DefaultPrivacyID {
+        public System.Collections.Generic.List<GuidCriteria> DefaultPrivacyID {
             get {
                 return this.DefaultPrivacyIDField;
             }
@@ -379,7 +379,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.StringCriteria> DefaultRoleRightsXML {
+        public System.Collections.Generic.List<StringCriteria> DefaultRoleRightsXML {
             get {
                 return this.DefaultRoleRightsXMLField;
             }
@@ -392,7 +392,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.GuidCriteria> DefaultWorkgroupID {
+        public System.Collections.Generic.List<GuidCriteria> DefaultWorkgroupID {
             get {
                 return this.DefaultWorkgroupIDField;
             }
@@ -405,7 +405,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.BooleanCriteria> Locked {
+        public System.Collections.Generic.List<BooleanCriteria> Locked {
             get {
                 return this.LockedField;
             }
@@ -418,7 +418,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.DateTimeCriteria> LockedDateTime {
+        public System.Collections.Generic.List<DateTimeCriteria> LockedDateTime {
             get {
                 return this.LockedDateTimeField;
             }
@@ -457,7 +457,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.StringCriteria> RoleDescription {
+        public System.Collections.Generic.List<StringCriteria> RoleDescription {
             get {
                 return this.RoleDescriptionField;
             }
@@ -470,7 +470,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.StringCriteria> RoleName {
+        public System.Collections.Generic.List<StringCriteria> RoleName {
             get {
                 return this.RoleNameField;
             }
@@ -483,7 +483,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.BooleanCriteria> SubAdminOnNewUser {
+        public System.Collections.Generic.List<BooleanCriteria> SubAdminOnNewUser {
             get {
                 return this.SubAdminOnNewUserField;
             }
@@ -527,7 +527,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         private string ExternalIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private IntegrationService.GeographicalPoint GeoLocationField;
+        private GeographicalPoint GeoLocationField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Guid IDField;
@@ -610,7 +610,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public IntegrationService.GeographicalPoint GeoLocation {
+        public GeographicalPoint GeoLocation {
             get {
                 return this.GeoLocationField;
             }
@@ -720,37 +720,37 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.GuidCriteria> DefaultCallSignIDField;
+        private System.Collections.Generic.List<GuidCriteria> DefaultCallSignIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.GuidCriteria> DefaultWorkgroupIDField;
+        private System.Collections.Generic.List<GuidCriteria> DefaultWorkgroupIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.StringCriteria> ExternalDataSourceField;
+        private System.Collections.Generic.List<StringCriteria> ExternalDataSourceField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.StringCriteria> ExternalIDField;
+        private System.Collections.Generic.List<StringCriteria> ExternalIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.BooleanCriteria> IsOfficerLockedField;
+        private System.Collections.Generic.List<BooleanCriteria> IsOfficerLockedField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.BooleanCriteria> IsOnDutyField;
+        private System.Collections.Generic.List<BooleanCriteria> IsOnDutyField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.LocationCriteria> LocationAreaField;
+        private System.Collections.Generic.List<LocationCriteria> LocationAreaField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.GuidCriteria> PersonIDField;
+        private System.Collections.Generic.List<GuidCriteria> PersonIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Collections.Generic.List<string> ReturnedFieldNamesField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.GuidCriteria> SiteRollupField;
+        private System.Collections.Generic.List<GuidCriteria> SiteRollupField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.List<IntegrationService.GuidCriteria> TeamLookUpIDField;
+        private System.Collections.Generic.List<GuidCriteria> TeamLookUpIDField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -763,7 +763,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.GuidCriteria> DefaultCallSignID {
+        public System.Collections.Generic.List<GuidCriteria> DefaultCallSignID {
             get {
                 return this.DefaultCallSignIDField;
             }
@@ -776,7 +776,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.GuidCriteria> DefaultWorkgroupID {
+        public System.Collections.Generic.List<GuidCriteria> DefaultWorkgroupID {
             get {
                 return this.DefaultWorkgroupIDField;
             }
@@ -789,7 +789,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.StringCriteria> ExternalDataSource {
+        public System.Collections.Generic.List<StringCriteria> ExternalDataSource {
             get {
                 return this.ExternalDataSourceField;
             }
@@ -802,7 +802,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.StringCriteria> ExternalID {
+        public System.Collections.Generic.List<StringCriteria> ExternalID {
             get {
                 return this.ExternalIDField;
             }
@@ -815,7 +815,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.BooleanCriteria> IsOfficerLocked {
+        public System.Collections.Generic.List<BooleanCriteria> IsOfficerLocked {
             get {
                 return this.IsOfficerLockedField;
             }
@@ -828,7 +828,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.BooleanCriteria> IsOnDuty {
+        public System.Collections.Generic.List<BooleanCriteria> IsOnDuty {
             get {
                 return this.IsOnDutyField;
             }
@@ -841,7 +841,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.LocationCriteria> LocationArea {
+        public System.Collections.Generic.List<LocationCriteria> LocationArea {
             get {
                 return this.LocationAreaField;
             }
@@ -854,7 +854,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.GuidCriteria> PersonID {
+        public System.Collections.Generic.List<GuidCriteria> PersonID {
             get {
                 return this.PersonIDField;
             }
@@ -880,7 +880,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.GuidCriteria> SiteRollup {
+        public System.Collections.Generic.List<GuidCriteria> SiteRollup {
             get {
                 return this.SiteRollupField;
             }
@@ -893,7 +893,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<IntegrationService.GuidCriteria> TeamLookUpID {
+        public System.Collections.Generic.List<GuidCriteria> TeamLookUpID {
             get {
                 return this.TeamLookUpIDField;
             }

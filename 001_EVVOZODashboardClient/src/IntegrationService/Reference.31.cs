@@ -105,6 +105,8 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
     }
     
+    // Another version's copy of DispatchTemplate (XmlSerializer style); the DataContract copy in Reference.16.cs is built.
+#if OTHER_VERSION
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
@@ -340,7 +342,9 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             }
         }
     }
-
+#endif
+    // Another version's copy of CreateRoleRequest; the copy in IntegrationService.2.cs is built.
+#if OTHER_VERSION
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -363,6 +367,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             this.securityContext = securityContext;
         }
     }
+#endif
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

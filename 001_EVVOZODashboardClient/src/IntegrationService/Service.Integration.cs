@@ -33,7 +33,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetAnnouncement(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetAnnouncement(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid announcementID, out EVVOZO.Dashboard.Common.AnnouncementInfo theAnnouncement) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetAnnouncement(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid announcementID, out EVVOZO.Dashboard.Client.IntegrationService.AnnouncementInfo theAnnouncement) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetAnnouncementRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetAnnouncementRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.announcementID = announcementID;
@@ -51,7 +51,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetAnnouncements(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetAnnouncements(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid workgroupID, System.Nullable<System.Guid> announcementType, bool includeImage, int pageNumber, out int numberOfPages, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.AnnouncementInfo> theAnnouncements) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetAnnouncements(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid workgroupID, System.Nullable<System.Guid> announcementType, bool includeImage, int pageNumber, out int numberOfPages, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.AnnouncementInfo> theAnnouncements) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetAnnouncementsRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetAnnouncementsRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.workgroupID = workgroupID;
@@ -73,7 +73,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetClassRollup(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetClassRollup(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid rollupID, out EVVOZO.Dashboard.Common.Rollup rollup) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetClassRollup(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid rollupID, out EVVOZO.Dashboard.Client.IntegrationService.Rollup rollup) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetClassRollupRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetClassRollupRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.rollupID = rollupID;
@@ -91,7 +91,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetClassRollups(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetClassRollups(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Nullable<System.Guid> parentID, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Rollup> rollups) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetClassRollups(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Nullable<System.Guid> parentID, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.Rollup> rollups) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetClassRollupsRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetClassRollupsRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.parentID = parentID;
@@ -109,7 +109,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetClassRollupsAll(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetClassRollupsAll(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, int requestPage, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Rollup> rollUpValues, out int pageNumbers, out int returnPage) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetClassRollupsAll(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, int requestPage, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.Rollup> rollUpValues, out int pageNumbers, out int returnPage) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetClassRollupsAllRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetClassRollupsAllRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.requestPage = requestPage;
@@ -129,7 +129,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetSiteRollups(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetSiteRollups(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Nullable<System.Guid> parentID, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.SiteRollup> theSiteRollups) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetSiteRollups(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Nullable<System.Guid> parentID, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.SiteRollup> theSiteRollups) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetSiteRollupsRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetSiteRollupsRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.parentID = parentID;
@@ -147,7 +147,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetSiteRollupsAll(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetSiteRollupsAll(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, int startPage, out int pageNumbers, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.SiteRollup> siteRollups) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetSiteRollupsAll(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, int startPage, out int pageNumbers, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.SiteRollup> siteRollups) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetSiteRollupsAllRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetSiteRollupsAllRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.startPage = startPage;
@@ -166,7 +166,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetSiteRollup(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetSiteRollup(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid siteRollupID, out EVVOZO.Dashboard.Common.SiteRollup siteRollup) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetSiteRollup(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid siteRollupID, out EVVOZO.Dashboard.Client.IntegrationService.SiteRollup siteRollup) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetSiteRollupRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetSiteRollupRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.siteRollupID = siteRollupID;
@@ -184,7 +184,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetItemMakeModelRollup(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetItemMakeModelRollup(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid rollupID, out EVVOZO.Dashboard.Common.Rollup rollup) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetItemMakeModelRollup(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid rollupID, out EVVOZO.Dashboard.Client.IntegrationService.Rollup rollup) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetItemMakeModelRollupRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetItemMakeModelRollupRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.rollupID = rollupID;
@@ -202,7 +202,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetItemMakeModelRollups(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetItemMakeModelRollups(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Nullable<System.Guid> rollupID, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Rollup> rollups) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetItemMakeModelRollups(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Nullable<System.Guid> rollupID, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.Rollup> rollups) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetItemMakeModelRollupsRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetItemMakeModelRollupsRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.rollupID = rollupID;
@@ -220,7 +220,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetItemMakeModelRollupsAll(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetItemMakeModelRollupsAll(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, int startPage, out int pageNumbers, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Rollup> rollups) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetItemMakeModelRollupsAll(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, int startPage, out int pageNumbers, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.Rollup> rollups) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetItemMakeModelRollupsAllRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetItemMakeModelRollupsAllRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.startPage = startPage;
@@ -239,7 +239,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetItemClassRollup(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetItemClassRollup(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid parentID, out EVVOZO.Dashboard.Common.Rollup rollup) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetItemClassRollup(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid parentID, out EVVOZO.Dashboard.Client.IntegrationService.Rollup rollup) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetItemClassRollupRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetItemClassRollupRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.parentID = parentID;
@@ -257,7 +257,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetItemClassRollups(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetItemClassRollups(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Nullable<System.Guid> parentID, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Rollup> rollups) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetItemClassRollups(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Nullable<System.Guid> parentID, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.Rollup> rollups) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetItemClassRollupsRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetItemClassRollupsRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.parentID = parentID;
@@ -275,7 +275,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetItemClassRollupsAll(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetItemClassRollupsAll(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, int startPage, out int pageNumbers, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Rollup> rollups) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetItemClassRollupsAll(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, int startPage, out int pageNumbers, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.Rollup> rollups) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetItemClassRollupsAllRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetItemClassRollupsAllRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.startPage = startPage;
@@ -294,7 +294,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetVehicleMakeModelRollup(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetVehicleMakeModelRollup(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid rollupID, out EVVOZO.Dashboard.Common.Rollup rollup) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetVehicleMakeModelRollup(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid rollupID, out EVVOZO.Dashboard.Client.IntegrationService.Rollup rollup) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetVehicleMakeModelRollupRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetVehicleMakeModelRollupRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.rollupID = rollupID;
@@ -312,7 +312,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetVehicleMakeModelRollups(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetVehicleMakeModelRollups(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Nullable<System.Guid> rollupID, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Rollup> rollups) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetVehicleMakeModelRollups(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Nullable<System.Guid> rollupID, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.Rollup> rollups) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetVehicleMakeModelRollupsRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetVehicleMakeModelRollupsRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.rollupID = rollupID;
@@ -330,7 +330,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetVehicleMakeModelRollupsAll(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetVehicleMakeModelRollupsAll(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, int startPage, out int pageNumbers, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Rollup> rollups) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetVehicleMakeModelRollupsAll(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, int startPage, out int pageNumbers, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.Rollup> rollups) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetVehicleMakeModelRollupsAllRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetVehicleMakeModelRollupsAllRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.startPage = startPage;
@@ -349,7 +349,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetBusinessUnitRollupsAll(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetBusinessUnitRollupsAll(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, int startPage, out int pageNumbers, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Rollup> businessUnitRollups) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetBusinessUnitRollupsAll(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, int startPage, out int pageNumbers, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.Rollup> businessUnitRollups) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetBusinessUnitRollupsAllRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetBusinessUnitRollupsAllRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.startPage = startPage;
@@ -368,7 +368,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetBusinessUnitRollups(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetBusinessUnitRollups(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Nullable<System.Guid> businessUnitRollupID, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Rollup> businessUnitRollup) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetBusinessUnitRollups(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Nullable<System.Guid> businessUnitRollupID, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.Rollup> businessUnitRollup) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetBusinessUnitRollupsRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetBusinessUnitRollupsRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.businessUnitRollupID = businessUnitRollupID;
@@ -386,7 +386,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetBusinessUnitRollup(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetBusinessUnitRollup(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid businessUnitRollupID, out EVVOZO.Dashboard.Common.Rollup businessUnitRollup) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetBusinessUnitRollup(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid businessUnitRollupID, out EVVOZO.Dashboard.Client.IntegrationService.Rollup businessUnitRollup) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetBusinessUnitRollupRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetBusinessUnitRollupRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.businessUnitRollupID = businessUnitRollupID;
@@ -404,7 +404,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetLookup(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetLookup(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid lookupID, out EVVOZO.Dashboard.Common.Lookup lookup) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetLookup(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid lookupID, out EVVOZO.Dashboard.Client.IntegrationService.Lookup lookup) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetLookupRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetLookupRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.lookupID = lookupID;
@@ -422,7 +422,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetLookups(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetLookups(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, string lookupType, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Lookup> lookups) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetLookups(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, string lookupType, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.Lookup> lookups) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetLookupsRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetLookupsRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.lookupType = lookupType;
@@ -440,7 +440,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetLookupsAll(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetLookupsAll(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Lookup> lookups) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetLookupsAll(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.Lookup> lookups) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetLookupsAllRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetLookupsAllRequest();
             inValue.gatewayAuth = gatewayAuth;
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetLookupsAllResponse retVal = ((EVVOZO.Dashboard.Client.IntegrationService.Gateway)(this)).GatewayGetLookupsAll(inValue);
@@ -457,7 +457,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetWorkgroups(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetWorkgroups(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Workgroup> workgroups) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetWorkgroups(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.Workgroup> workgroups) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetWorkgroupsRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetWorkgroupsRequest();
             inValue.gatewayAuth = gatewayAuth;
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetWorkgroupsResponse retVal = ((EVVOZO.Dashboard.Client.IntegrationService.Gateway)(this)).GatewayGetWorkgroups(inValue);
@@ -474,7 +474,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetWorkgroup(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetWorkgroup(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid workgroupID, out EVVOZO.Dashboard.Common.Workgroup workgroup) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetWorkgroup(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid workgroupID, out EVVOZO.Dashboard.Client.IntegrationService.Workgroup workgroup) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetWorkgroupRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetWorkgroupRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.workgroupID = workgroupID;
@@ -492,7 +492,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetLocations(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetLocations(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Location> locations) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetLocations(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.Location> locations) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetLocationsRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetLocationsRequest();
             inValue.gatewayAuth = gatewayAuth;
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetLocationsResponse retVal = ((EVVOZO.Dashboard.Client.IntegrationService.Gateway)(this)).GatewayGetLocations(inValue);
@@ -509,7 +509,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetIndoorLocations(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetIndoorLocations(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.IndoorLocation> indoorLocations) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetIndoorLocations(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.IndoorLocation> indoorLocations) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetIndoorLocationsRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetIndoorLocationsRequest();
             inValue.gatewayAuth = gatewayAuth;
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetIndoorLocationsResponse retVal = ((EVVOZO.Dashboard.Client.IntegrationService.Gateway)(this)).GatewayGetIndoorLocations(inValue);
@@ -526,7 +526,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetOrgRollup(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetOrgRollup(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid orgRollupID, out EVVOZO.Dashboard.Common.Rollup rollup) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetOrgRollup(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid orgRollupID, out EVVOZO.Dashboard.Client.IntegrationService.Rollup rollup) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetOrgRollupRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetOrgRollupRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.orgRollupID = orgRollupID;
@@ -544,7 +544,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetOrgRollups(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetOrgRollups(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Nullable<System.Guid> orgRollupID, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Rollup> rollups) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetOrgRollups(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Nullable<System.Guid> orgRollupID, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.Rollup> rollups) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetOrgRollupsRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetOrgRollupsRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.orgRollupID = orgRollupID;
@@ -562,7 +562,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetOrgRollupsAll(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetOrgRollupsAll(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, int startPage, System.Nullable<System.Guid> orgRollupID, out int pageNumbers, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.Rollup> rollups) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetOrgRollupsAll(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, int startPage, System.Nullable<System.Guid> orgRollupID, out int pageNumbers, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.Rollup> rollups) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetOrgRollupsAllRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetOrgRollupsAllRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.startPage = startPage;
@@ -582,7 +582,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetCallCategoryRollups(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetCallCategoryRollups(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Nullable<System.Guid> parentID, out System.Collections.Generic.List<EVVOZO.Dashboard.Common.CallCategoryRollup> theCallCategoryRollups) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetCallCategoryRollups(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Nullable<System.Guid> parentID, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.CallCategoryRollup> theCallCategoryRollups) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetCallCategoryRollupsRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetCallCategoryRollupsRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.parentID = parentID;
@@ -600,7 +600,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetCallCategoryRollup(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetCallCategoryRollup(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid parentID, out EVVOZO.Dashboard.Common.CallCategoryRollup theCallCategoryRollup) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetCallCategoryRollup(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, System.Guid parentID, out EVVOZO.Dashboard.Client.IntegrationService.CallCategoryRollup theCallCategoryRollup) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetCallCategoryRollupRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetCallCategoryRollupRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.parentID = parentID;
@@ -618,7 +618,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayCreateEIncident(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayCreateEIncident(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, EVVOZO.Dashboard.Client.IntegrationService.eIncidentInformation incident, out string eIncidentNumber, out System.Nullable<System.Guid> eIncidentID) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayCreateEIncident(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, EVVOZO.Dashboard.Client.IntegrationService.eIncidentInformation incident, out string eIncidentNumber, out System.Nullable<System.Guid> eIncidentID) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayCreateEIncidentRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayCreateEIncidentRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.incident = incident;
@@ -637,7 +637,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayCreateActivity(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayCreateActivity(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, EVVOZO.Dashboard.Client.IntegrationService.Activity theActivity, out System.Nullable<System.Guid> activityID, out string activityNumber) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayCreateActivity(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, EVVOZO.Dashboard.Client.IntegrationService.Activity theActivity, out System.Nullable<System.Guid> activityID, out string activityNumber) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayCreateActivityRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayCreateActivityRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.theActivity = theActivity;
@@ -656,7 +656,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayCreateDispatch(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayCreateDispatch(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, EVVOZO.Dashboard.Client.IntegrationService.DispatchInformation theDispatch, out System.Nullable<System.Guid> dispatchID, out string dispatchNumber) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayCreateDispatch(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, EVVOZO.Dashboard.Client.IntegrationService.DispatchInformation theDispatch, out System.Nullable<System.Guid> dispatchID, out string dispatchNumber) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayCreateDispatchRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayCreateDispatchRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.theDispatch = theDispatch;
@@ -675,7 +675,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayCreateScheduledDispatch(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayCreateScheduledDispatch(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, EVVOZO.Dashboard.Client.IntegrationService.DispatchInformation theDispatch, out System.Nullable<System.Guid> dispatchID, out string dispatchNumber) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayCreateScheduledDispatch(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, EVVOZO.Dashboard.Client.IntegrationService.DispatchInformation theDispatch, out System.Nullable<System.Guid> dispatchID, out string dispatchNumber) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayCreateScheduledDispatchRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayCreateScheduledDispatchRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.theDispatch = theDispatch;
@@ -694,7 +694,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayGetUserDefinedFields(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayGetUserDefinedFields(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, string entityID, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.UserDefinedField> theUserDefinedFields) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayGetUserDefinedFields(EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, string entityID, out System.Collections.Generic.List<EVVOZO.Dashboard.Client.IntegrationService.UserDefinedField> theUserDefinedFields) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayGetUserDefinedFieldsRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayGetUserDefinedFieldsRequest();
             inValue.gatewayAuth = gatewayAuth;
             inValue.entityID = entityID;
@@ -712,7 +712,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayCreateEIncidentAttachment(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayCreateEIncidentAttachment(EVVOZO.Dashboard.Client.IntegrationService.AttachmentInformation theAttachment, EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, out System.Nullable<System.Guid> attachmentID) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayCreateEIncidentAttachment(EVVOZO.Dashboard.Client.IntegrationService.AttachmentInformation theAttachment, EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth, out System.Nullable<System.Guid> attachmentID) {
             EVVOZO.Dashboard.Client.IntegrationService.GatewayCreateEIncidentAttachmentRequest inValue = new EVVOZO.Dashboard.Client.IntegrationService.GatewayCreateEIncidentAttachmentRequest();
             inValue.theAttachment = theAttachment;
             inValue.gatewayAuth = gatewayAuth;
@@ -725,11 +725,11 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
             return base.Channel.GatewayCreateEIncidentAttachmentAsync(request);
         }
         
-        public EVVOZO.Dashboard.Common.Response GatewayChunkEIncidentAttachment(string buffer, long offset, System.Guid incidentID, System.Guid attachmentID, EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth) {
+        public EVVOZO.Dashboard.Client.IntegrationService.Response GatewayChunkEIncidentAttachment(string buffer, long offset, System.Guid incidentID, System.Guid attachmentID, EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth) {
             return base.Channel.GatewayChunkEIncidentAttachment(buffer, offset, incidentID, attachmentID, gatewayAuth);
         }
         
-        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Common.Response> GatewayChunkEIncidentAttachmentAsync(string buffer, long offset, System.Guid incidentID, System.Guid attachmentID, EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth) {
+        public System.Threading.Tasks.Task<EVVOZO.Dashboard.Client.IntegrationService.Response> GatewayChunkEIncidentAttachmentAsync(string buffer, long offset, System.Guid incidentID, System.Guid attachmentID, EVVOZO.Dashboard.Client.IntegrationService.GatewayAuth gatewayAuth) {
             return base.Channel.GatewayChunkEIncidentAttachmentAsync(buffer, offset, incidentID, attachmentID, gatewayAuth);
         }
     }
