@@ -18,7 +18,6 @@ using System.Threading.Tasks;
 using System.Web;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Interactivity;
 
 namespace EVVOZO.Dashboard.Client
 {

@@ -160,6 +160,14 @@ namespace Infragistics.Controls.Charts
         }
     }
 
+    public class AxisCollection : ObservableCollection<Axis>
+    {
+    }
+
+    public class SeriesCollection : ObservableCollection<Series>
+    {
+    }
+
     /// <summary>Holds axes and series, and shows its series one under the other.</summary>
     public class XamDataChart : Control
     {
@@ -167,16 +175,16 @@ namespace Infragistics.Controls.Charts
 
         public XamDataChart()
         {
-            Axes = new ObservableCollection<Axis>();
-            Series = new ObservableCollection<Series>();
+            Axes = new AxisCollection();
+            Series = new SeriesCollection();
             var list = new FrameworkElementFactory(typeof(ItemsControl));
             list.SetBinding(ItemsControl.ItemsSourceProperty, new Binding("Series") { RelativeSource = RelativeSource.TemplatedParent });
             Template = new ControlTemplate(typeof(XamDataChart)) { VisualTree = list };
         }
 
-        public ObservableCollection<Axis> Axes { get; private set; }
+        public AxisCollection Axes { get; set; }
 
-        public ObservableCollection<Series> Series { get; private set; }
+        public SeriesCollection Series { get; set; }
 
         public Legend Legend
         {

@@ -136,7 +136,7 @@ namespace EVVOZO.Dashboard.Client.Converters
                     EVVOZO.Dashboard.Client.DefaultWidgets.KPIWidget.KPIGoal goal = (EVVOZO.Dashboard.Client.DefaultWidgets.KPIWidget.KPIGoal)value;
                     switch (goal)
                     {
-                        case KPIGoal.LowerThanTarget:
+                        case KPIGoal.LowerThanTargert:
                             result = Client.Labels.KPIs.LowerThanTarget;
                             break;
 

@@ -6,7 +6,6 @@ using System.ComponentModel.Composition.Primitives;
 using System.IO;
 using EVVOZO.Dashboard.Client.Helpers;
 using EVVOZO.Dashboard.Extensibility;
-using Prism.Regions;
 
 namespace EVVOZO.Dashboard.Client.Data
 {

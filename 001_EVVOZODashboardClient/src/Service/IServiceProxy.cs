@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using EVVOZO.Dashboard.Client.DefaultWidgets;
+using ChartWidget = EVVOZO.Dashboard.Client.DefaultWidgets.ChartWidget;
+using KPIWidget = EVVOZO.Dashboard.Client.DefaultWidgets.KPIWidget;
 using EVVOZO.Dashboard.Client.IntegrationService;
 
 namespace EVVOZO.Dashboard.Client.Service

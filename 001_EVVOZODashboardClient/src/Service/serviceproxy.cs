@@ -1,5 +1,6 @@
 using EVVOZO.Dashboard.Client.Constants;
 using EVVOZO.Dashboard.Client.DefaultWidgets;
+using ChartWidget = EVVOZO.Dashboard.Client.DefaultWidgets.ChartWidget;
 using EVVOZO.Dashboard.Client.DefaultWidgets.KPIWidget;
 using EVVOZO.Dashboard.Client.Helpers;
 using EVVOZO.Dashboard.Client.IntegrationService;
@@ -904,7 +905,7 @@ namespace EVVOZO.Dashboard.Client.Service
 
                         break;
 
-                    case ChartWidget.ChartName.ActivityBy:
+                    case ChartWidget.ChartName.ActivitiesByDisposition:
                         GetActivityChartByDispositionRequest reqActDispo = new GetActivityChartByDispositionRequest(personID, DashboardContext.Current.SecurityContext);
                         GetActivityChartByDispositionResponse respActDispo = await IS.GetActivityChartByDispositionAsync(reqActDispo);
 
@@ -1457,7 +1458,7 @@ namespace EVVOZO.Dashboard.Client.Service
             GuidCriteria g = new GuidCriteria();
 
             // Any operator other than Equals is sent as NOT.
-            if (crit.SelectedOperator == KPIOperator.Equals)
+            if (crit.SelectedOperator == KPICriteriaOperator.Equals)
             {
                 g.Operator = OPERATION_EQUALS;
             }

@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows;
 using System.Threading.Tasks;
 using System;
-using EVVOZO.Dashboard.Common.Helper;
+using EVVOZO.Dashboard.Common.Helpers;
 
 namespace EVVOZO.Dashboard.Client.ViewModels
 {

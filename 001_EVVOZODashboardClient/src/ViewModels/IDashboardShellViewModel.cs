@@ -1,15 +1,11 @@
 using System.Windows;
 using Microsoft.Win32;
-using EVVOZO.Dashboard.Client.Licensing;
-using EVVOZO.Dashboard.Client.CustomEvents;
 using EVVOZO.Dashboard.Client.Service;
-using EVVOZO.Dashboard.Client.Utilities;
 using EVVOZO.Dashboard.Extensibility;
 using System.ComponentModel.Composition;
 using System.Deployment.Application;
 using System.Windows.Controls;
 using log4net;
-using MahApps.Metro.Controls.Dialogs;
 using EVVOZO.Dashboard.Client.UserControls;
 
 namespace EVVOZO.Dashboard.Client.ViewModels

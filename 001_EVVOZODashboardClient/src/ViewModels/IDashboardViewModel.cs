@@ -3,11 +3,8 @@ using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Controls;
 using MahApps.Metro.Controls;
-using EVVOZO.Dashboard.Client.CustomEvents;
 using EVVOZO.Dashboard.Client.Settings;
 using EVVOZO.Dashboard.Client.UserControls;
-using EVVOZO.Dashboard.Client.Utilities;
-using EVVOZO.Dashboard.Client.Widgets;
 using EVVOZO.Dashboard.Extensibility;
 using EVVOZO.Dashboard.Extensibility.Helpers;
 

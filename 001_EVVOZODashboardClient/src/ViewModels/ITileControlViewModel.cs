@@ -1,7 +1,6 @@
 using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Controls;
-using EVVOZO.Dashboard.Client.CustomEvents;
 using EVVOZO.Dashboard.Client.Settings;
 
 namespace EVVOZO.Dashboard.Client.ViewModels

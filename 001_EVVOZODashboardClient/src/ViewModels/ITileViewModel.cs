@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Input;
 using log4net;
 using MahApps.Metro.Controls;
-using EVVOZO.Dashboard.Client.CustomEvents;
 using System.Windows;
 using EVVOZO.Dashboard.Client.Settings;
-using EVVOZO.Dashboard.Client.Utilities;
 using EVVOZO.Dashboard.Extensibility;
 using EVVOZO.Dashboard.Extensibility.Helpers;
 

@@ -2,9 +2,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel.Composition;
 using System.Web;
 using log4net;
-using EVVOZO.Dashboard.Client.CustomEvents;
 using EVVOZO.Dashboard.Client.Service;
-using EVVOZO.Dashboard.Client.Utilities;
 
 namespace EVVOZO.Dashboard.Client.ViewModels
 {

@@ -182,7 +182,7 @@ namespace EVVOZO.Dashboard.Client.ViewModels
                 if (this._loadDashboardsCommand == null)
                 {
                     // Created once and cached so every binding gets the same command instance.
-                    this._loadDashboardsCommand = new DelegateCommand(() => ContentRenderedCommandAction(), null);
+                    this._loadDashboardsCommand = new DelegateCommand(() => LoadDashboardsAction(), null);
                 }
                 return this._loadDashboardsCommand;
             }

@@ -15,7 +15,6 @@ using System.Windows.Media;
 using EVVOZO.Dashboard.Client.Context;
 using EVVOZO.Dashboard.Client.Data;
 using EVVOZO.Dashboard.Extensibility;
-using EVVOZO.Dashboard.Extensibility.Widgets;
 using EVVOZO.Dashboard.Client.DefaultWidgets.BlankWidget;
 using EVVOZO.Dashboard.Client.Properties;
 

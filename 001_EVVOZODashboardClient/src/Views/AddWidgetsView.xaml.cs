@@ -1,5 +1,4 @@
 using MahApps.Metro.Controls;
-using EVVOZO.Dashboard.Client.Content;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows;
 

@@ -1,7 +1,7 @@
 using MahApps.Metro.Controls;
 using EVVOZO.Dashboard.Client.Data;
 using EVVOZO.Dashboard.Client.ViewModels;
-using EVVOZO.Dashboard.Common.Helper;
+using EVVOZO.Dashboard.Common.Helpers;
 using System;
 using System.ComponentModel;
 using System.Windows;

@@ -15,7 +15,6 @@ using EVVOZO.Dashboard.Client.IntegrationService;
 using EVVOZO.Dashboard.Client.Service;
 using EVVOZO.Dashboard.Common.Extensions;
 using EVVOZO.Dashboard.Common.Helpers;
-using EVVOZO.Dashboard.Common.PortalService.Enums;
 
 namespace EVVOZO.Dashboard.Client.DefaultWidgets.ChartWidget
 {

@@ -211,7 +211,7 @@ namespace EVVOZO.Dashboard.Client.DefaultWidgets.KPIWidget
         {
             // Example: target 100 and count 91 gives 91%, which is near. Count 90 gives exactly
             // 90, which is not above 90, so it is below.
-            if (Settings.SelectedKPIGoal == KPIGoalOptions.AtMost)
+            if (Settings.SelectedKPIGoal == KPIGoal.LowerThanTargert)
             {
                 if (RecordCount > Settings.TargetValue)
                 {
