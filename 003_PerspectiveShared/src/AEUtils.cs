@@ -220,31 +220,31 @@ namespace Perspective.Shared
                 case StringConstants.THIS_YEAR:
                     var today3 = DateTime.Now.Date;
                     sOpt = StringConstants.BETWEEN;
-                    sValue = string.Format("'{0}' AND '{1}'", today3.FirstDateOfYear(), today3.LastDateOfYear());
+                    sValue = string.Format("'{0}' AND '{1}'", today3.FirstDateOfYear().ToPerspectiveDateString(), today3.LastDateOfYear().ToPerspectiveDateString());
                     break;
                 case StringConstants.LAST_DAYS:
                     var days = double.Parse(sValue) * -1;
                     var today4 = DateTime.Now.Date;
                     sOpt = StringConstants.BETWEEN;
-                    sValue = string.Format("'{0}' AND '{1}'", today4.ToPerspectiveDateString(), today4.AddDays(days).ToPerspectiveDateString());
+                    sValue = string.Format("'{0}' AND '{1}'", today4.AddDays(days).ToPerspectiveDateString(), today4.ToPerspectiveDateString());
                     break;
                 case StringConstants.LAST_WEEKS:
                     var week = double.Parse(sValue) * 7 * -1;
                     var today5 = DateTime.Now.Date;
                     sOpt = StringConstants.BETWEEN;
-                    sValue = string.Format("'{0}' AND '{1}'", today5.ToPerspectiveDateString(), today5.AddDays(week).ToPerspectiveDateString());
+                    sValue = string.Format("'{0}' AND '{1}'", today5.AddDays(week).ToPerspectiveDateString(), today5.ToPerspectiveDateString());
                     break;
                 case StringConstants.LAST_MONTHS:
                     var month = int.Parse(sValue) * -1;
                     var today6 = DateTime.Now.Date;
                     sOpt = StringConstants.BETWEEN;
-                    sValue = string.Format("'{0}' AND '{1}'", today6.ToPerspectiveDateString(), today6.AddMonths(month).ToPerspectiveDateString());
+                    sValue = string.Format("'{0}' AND '{1}'", today6.AddMonths(month).ToPerspectiveDateString(), today6.ToPerspectiveDateString());
                     break;
                 case StringConstants.LAST_YEARS:
                     var year = int.Parse(sValue) * -1;
                     var today7 = DateTime.Now.Date;
                     sOpt = StringConstants.BETWEEN;
-                    sValue = string.Format("'{0}' AND '{1}'", today7.ToPerspectiveDateString(), today7.AddYears(year).ToPerspectiveDateString());
+                    sValue = string.Format("'{0}' AND '{1}'", today7.AddYears(year).ToPerspectiveDateString(), today7.ToPerspectiveDateString());
                     break;
                 case StringConstants.IS_NULL:
                     sOpt = StringConstants.IS;

@@ -9,7 +9,7 @@ namespace Perspective.Shared
         public static readonly string PerspectiveDateTimeStringFormat = "yyyy-MM-dd HH:mm:ss";
 
         public static readonly string PerspectiveDisplayDateStringFormat = "M/dd/yyyy";
-        public static readonly string PerspectiveDisplayDateTimeStringFormat = "M/dd/yyyy H:mm tt";
+        public static readonly string PerspectiveDisplayDateTimeStringFormat = "M/dd/yyyy h:mm tt";
 
         public static string ToPerspectiveDateString(this DateTime value)
         {

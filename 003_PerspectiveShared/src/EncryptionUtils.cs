@@ -266,6 +266,25 @@ namespace Perspective.Shared
             return new string(chars);
         }
 
+        /// <summary>
+        /// Encrypts a whole text (a configuration file) with the KryptoKey bundle; the result is
+        /// Base64, as Encrypt returns it.
+        /// </summary>
+        public static string EncryptAsBase64String(string plainText)
+        {
+            return Encrypt(plainText, KryptoKey.PassPhrase, KryptoKey.SaltValue, KryptoKey.HashAlgorithm,
+                KryptoKey.PasswordIterations, KryptoKey.InitVector, KryptoKey.KeySize);
+        }
+
+        /// <summary>
+        /// Decrypts a text made by EncryptAsBase64String.
+        /// </summary>
+        public static string DecryptFromBase64String(string cipherText)
+        {
+            return Decrypt(cipherText, KryptoKey.PassPhrase, KryptoKey.SaltValue, KryptoKey.HashAlgorithm,
+                KryptoKey.PasswordIterations, KryptoKey.InitVector, KryptoKey.KeySize);
+        }
+
         public static string HashStringMD5(string textToHash)
         {
             var provider = new MD5CryptoServiceProvider();

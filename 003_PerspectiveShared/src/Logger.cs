@@ -208,7 +208,7 @@ namespace Perspective.Shared
         /// <param name="timestamp">Event timestamp.</param>
         /// <param name="additionalInformation">Additional information, for example, a form serialized to xml.</param>
         public static void Log(Exception exception,
-                               LoggerEventTypes eventType,
+                               LoggerEventTypes eventType = LoggerEventTypes.Error,
                                int eventId = 0,
                                int? threadId = null,
                                string machineName = null,

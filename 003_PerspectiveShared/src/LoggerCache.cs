@@ -176,9 +176,9 @@ namespace Perspective.Shared
         /// 
         /// </summary>
         /// <param name="item"></param>
-        /// <param name="sendToServer"></param>
-        /// <param name="saveToFile"></param>
-        public void Enqueue(LoggerCacheItem item, bool sendToServer = false, bool saveToFile = false)
+        /// <param name="synchronize">Sends the queued items to the logging service.</param>
+        /// <param name="flush">Saves the queue to its file.</param>
+        public void Enqueue(LoggerCacheItem item, bool synchronize = false, bool flush = false)
         {
             lock (padlock)
             {
@@ -187,12 +187,12 @@ namespace Perspective.Shared
                             : new System.Collections.Generic.List<LoggerCacheItem>(this.Items));
                 items.Add(item);
                 this.Items = items.ToArray();
-                if ((sendToServer 
+                if ((synchronize 
                             && this.Send(this.Items)))
                 {
                     this.RemoveAll();
                 }
-                if (saveToFile)
+                if (flush)
                 {
                     this.Save();
                 }
@@ -224,9 +224,10 @@ namespace Perspective.Shared
                 }
                 else
                 {
-                    var s = new System.Collections.Generic.Stack<LoggerCacheItem>(this.Items);
-                    s.Push(item);
-                    this.Items = s.ToArray();
+                    var items = new System.Collections.Generic.List<LoggerCacheItem>();
+                    items.Add(item);
+                    items.AddRange(this.Items);
+                    this.Items = items.ToArray();
                 }
             }
         }

@@ -880,7 +880,7 @@ namespace Perspective.Shared.Configuration
             }
             catch (Exception ex)
             {
-                Logger.Log(ex, LoggerEventTypes.Error, machine: Environment.MachineName, timeStamp: DateTime.Now, NLogMessage: cc.cl.Ci());
+                Logger.Log(ex, LoggerEventTypes.Error, machineName: Environment.MachineName, timestamp: DateTime.Now, additionalInformation: cc.cl.Ci());
                 // Any failure, including a bad version string or a throwing upgrade step, ends in
                 // a null result rather than an exception.
                 result = null;

@@ -1,7 +1,5 @@
 using ComponentSpace.SAML2.Configuration;
-using Perspective.Shared.Messages.Service;
 using Perspective.Shared.Misc;
-using Perspective.Shared.Models;
 using System.Xml.Serialization;
 
 namespace Perspective.Shared.Configuration
