@@ -274,6 +274,9 @@ namespace EVVOZO.Dashboard.Client.Service
                 _is = GetClient<IntegrationServiceClient>(_baseISurl);
                 _systemWide = GetClient<SystemWideClient>(_baseISurl);
                 _moduleConfig = GetClient<ModuleConfigClient>(_baseISurl);
+                // Activities and Gateway are rebuilt from the new address on their next use.
+                _activities = null;
+                _gateway = null;
 
                 if (isSSL)
                 {

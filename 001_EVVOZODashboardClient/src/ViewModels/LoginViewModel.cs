@@ -1133,9 +1133,9 @@ namespace EVVOZO.Dashboard.Client.ViewModels
 
                     if (IsEndpointAddressValid)
                     {
-                        if (!DashboardContext.Current.IsSASSLicense)
+                        if (!DashboardContext.Current.IsSASSLicense && !IsMyIncidentsButtonChecked)
                         {
-                            // A non-SaaS license uses the fixed business ID "default". It is
+                            // A self-hosted, non-SaaS server uses the fixed business ID "default". It is
                             // written to the backing field so the BusinessID setter's blank-value
                             // reset does not run, and the database list is then fetched at once.
                             _businessID = "default";
@@ -1242,9 +1242,9 @@ namespace EVVOZO.Dashboard.Client.ViewModels
                         // "acme.hosted-service.example/integration". It is written to the backing
                         // field and then checked through the full endpoint validation.
                         this._endPointAddress = BusinessID + ".hosted-service.example/integration";
-                        // ValidateEndpointAddress calls back into ValidateBusinessID only when
-                        // DashboardContext.Current.IsSASSLicense is false. This call is made only
-                        // when IsMyIncidentsButtonChecked is true.
+                        // ValidateEndpointAddress calls back into ValidateBusinessID only in
+                        // self-hosted mode, so this call (made only when IsMyIncidentsButtonChecked
+                        // is true) does not come back here.
                         await ValidateEndpointAddress();
                     }
 

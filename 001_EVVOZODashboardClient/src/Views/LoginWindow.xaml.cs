@@ -88,6 +88,23 @@ namespace EVVOZO.Dashboard.Client.Views
     }
 
     /// <summary>
+    /// Leaving the service folder field validates it.
+    /// </summary>
+    private void txtEndpointTextBox_LostFocus(object sender, RoutedEventArgs e)
+    {
+      (this.DataContext as LoginViewModel).ValidateEndpointCommand.Execute(null);
+    }
+
+    /// <summary>
+    /// Leaving an editable business ID field validates it.
+    /// </summary>
+    private void txtBusinessID_LostFocus(object sender, RoutedEventArgs e)
+    {
+      if (!this.txtBusinessID.IsReadOnly)
+        (this.DataContext as LoginViewModel).ValidateBusinessIDCommand.Execute(null);
+    }
+
+    /// <summary>
     /// Destroy() - removes the event handlers for the view and view model.
     /// </summary>
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Portability", "CA1903:UsePublicSurfaceAreaAPIsInPublicOnlyMethods", Justification="Method only intended to work in 100% trusted non-partial-trust scenarios.")]
