@@ -14,12 +14,6 @@ namespace EVVOZODashboard.Tests.Common
 {
     public class CommonTests
     {
-        class Settings : ILoggerSettings
-        {
-            public LogLevel LogLevel { get; set; }
-            public string LogDirectory { get; set; }
-        }
-
         public class Sample { public string Name { get; set; } public int Count { get; set; } }
 
         class Vm : ViewModelBase
@@ -31,9 +25,8 @@ namespace EVVOZODashboard.Tests.Common
         [Fact]
         public void LogEntryReachesTheFileOfTheQueuedProvider()
         {
-            var dir = Path.Combine(Path.GetTempPath(), "evvozo-log-" + Guid.NewGuid());
-            Directory.CreateDirectory(dir);
-            Log.Settings = new Settings { LogLevel = LogLevel.Debug, LogDirectory = dir };
+            TestLog.Ensure();
+            var dir = TestLog.Directory;
 
             Log.Instance.ToError("disk is full", new CustomContext().And("user", "ann"));
 
