@@ -437,9 +437,9 @@ namespace EVVOZO.Dashboard.Client.ViewModels
                 {
                     // If the new size would run past the last column, the previous size is
                     // restored. The handler is detached and reattached around that assignment.
-                    model.PropertyChanged -= widget_PropertyChanged; //Make sure we are not listening for events that don't belong to us
+                    model.PropertyChanged -= tile_PropertyChanged; //Make sure we are not listening for events that don't belong to us
                     model.CurrentSize = model.PreviousSize;
-                    model.PropertyChanged += widget_PropertyChanged; //Put back
+                    model.PropertyChanged += tile_PropertyChanged; //Put back
                 }
                 SaveDashboard();
             }
@@ -777,8 +777,9 @@ namespace EVVOZO.Dashboard.Client.ViewModels
                 {
                     case WidgetSize.LargeColumn:
                     case WidgetSize.XLargeTwoWideRowAndColumn:
-                        // These limits are compared with the target's row, not its column.
-                        if (targetModel.CurrentRow > 16)
+                        // A tile this wide must start at or before column 16 (17 for the
+                        // two-row sizes) to stay inside the grid.
+                        if (targetModel.CurrentColumn > 16)
                         {
                             doesFit = false;
                         }
@@ -786,7 +787,7 @@ namespace EVVOZO.Dashboard.Client.ViewModels
                     case WidgetSize.Large:
                     case WidgetSize.LargeRow:
                     case WidgetSize.XLargeTwoWideRow:
-                        if (targetModel.CurrentRow > 17)
+                        if (targetModel.CurrentColumn > 17)
                         {
                             doesFit = false;
                         }

@@ -372,9 +372,9 @@ namespace EVVOZO.Dashboard.Client.ViewModels
                 // The tab's DataContext must be a DashboardViewModel, or the cast throws
                 // InvalidCastException.
                 this.DisplayedDashboards.Remove((IDashboardViewModel) (DashboardViewModel) ((FrameworkElement)args.DragablzItem).DataContext);
-                if (this.CurrentDashboard == null && this.DisplayedDashboards.Count > 0)
+                if (!this.DisplayedDashboards.Contains(this.CurrentDashboard))
                 {
-                    this.CurrentDashboard = this.DisplayedDashboards[0];
+                    this.CurrentDashboard = this.DisplayedDashboards.FirstOrDefault();
                 }
 
                 this.SaveDashboardSettings();
