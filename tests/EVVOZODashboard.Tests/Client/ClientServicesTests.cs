@@ -123,7 +123,15 @@ namespace EVVOZODashboard.Tests.Client
             try
             {
                 settings.Save();
-                var loaded = LoginSettings.Load();
+                // Save writes on a background task.
+                var file = System.IO.Path.Combine(EVVOZO.Dashboard.Client.Constants.AppSettingsConstants.APP_SETTINGS_FOLDER_PATH, "LoginSettings.XML");
+                var loaded = new LoginSettings();
+                for (var i = 0; i < 100 && loaded.BusinessID != "acme"; i++)
+                {
+                    System.Threading.Thread.Sleep(50);
+                    if (System.IO.File.Exists(file))
+                        loaded = LoginSettings.Load();
+                }
                 Assert.Equal("svc.local/integration", loaded.EndpointAddress);
                 Assert.Equal("acme", loaded.BusinessID);
                 Assert.Equal("db1", loaded.Databasename);
