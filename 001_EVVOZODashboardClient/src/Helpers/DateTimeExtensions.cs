@@ -37,9 +37,9 @@ namespace EVVOZO.Dashboard.Client.Helpers
         {
             //get first day
             var firstDay = GetFirstDayOfWeek(dateTime);
-            // Seven days after the first day is the first day of the next week, not the last day
-            // of this one; with a Monday start, Wednesday the 10th yields Monday the 15th.
-            return firstDay.AddDays(7);
+            // The last day is six days after the first; with a Monday start, Wednesday the 10th
+            // yields Sunday the 14th.
+            return firstDay.AddDays(6);
         }
 
         /// <summary>

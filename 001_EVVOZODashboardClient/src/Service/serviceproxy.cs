@@ -1525,9 +1525,10 @@ namespace EVVOZO.Dashboard.Client.Service
 
                     c = new DateTimeCriteria();
                     c.Operator = OPERATION_LESS;
-                    // On a Wednesday (3) the offset is 7 - 3 + 1 - 7 = -2, so the upper bound is
-                    // one millisecond before Monday's midnight of this week.
-                    c.Value = DateTime.Now.Date.AddDays((7 - (int)DateTime.Now.DayOfWeek) + 1 - 7).AddMilliseconds(-1).ToUtcUnixEpochLong();
+                    // On a Wednesday (3) the offset is 7 - 3 - 7 = -3, so the upper bound is one
+                    // millisecond before this week's Sunday midnight, and the window holds X whole
+                    // weeks.
+                    c.Value = DateTime.Now.Date.AddDays((7 - (int)DateTime.Now.DayOfWeek) - 7).AddMilliseconds(-1).ToUtcUnixEpochLong();
                     toReturn.Add(c);
                 }
                 else if (settings.SelectedThisWeekPeriod != null && settings.SelectedThisWeekPeriod == ThisWeekPeriods.LastWeek)

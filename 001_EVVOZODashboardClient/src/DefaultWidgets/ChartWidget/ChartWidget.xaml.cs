@@ -53,6 +53,7 @@ namespace EVVOZO.Dashboard.Client.DefaultWidgets.ChartWidget
         public ChartWidget()
         {
             InitializeComponent();
+            DataContext = new ChartWidgetViewModel();
         }
 
         #endregion

@@ -21,10 +21,10 @@ namespace EVVOZO.Dashboard.Client.DefaultWidgets.ChartWidget
         /// </summary>
         public ChartWidgetSettings()
         {
-            // Builds the XAML tree. Its bindings use ElementName=ChartWidget, which names this
-            // control, so every bound path is resolved against this instance and not against a
-            // DataContext.
+            // The settings are edited through the widget view model's ChartSettings, which the
+            // tile hands the widget's stored settings.
             InitializeComponent();
+            DataContext = new ChartWidgetViewModel();
         }
         #endregion
         #endregion

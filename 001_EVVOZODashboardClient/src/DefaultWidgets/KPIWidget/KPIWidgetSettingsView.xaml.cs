@@ -20,6 +20,7 @@ namespace EVVOZO.Dashboard.Client.DefaultWidgets.KPIWidget
 		public KPIWidgetSettingsView()
 		{
 			InitializeComponent();
+			DataContext = new KPIWidgetViewModel();
 		}
 
 		#endregion

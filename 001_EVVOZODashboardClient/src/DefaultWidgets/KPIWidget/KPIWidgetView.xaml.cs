@@ -39,6 +39,7 @@ namespace EVVOZO.Dashboard.Client.DefaultWidgets.KPIWidget
 		public KPIWidgetView()
 		{
 			InitializeComponent();
+			DataContext = new KPIWidgetViewModel();
 
             // Hides the FlipView's arrow buttons so the selection moves only through
             // SelectedKpiIndex, which the view model's timer advances.

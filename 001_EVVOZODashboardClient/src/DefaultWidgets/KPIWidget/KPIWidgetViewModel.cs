@@ -194,14 +194,15 @@ namespace EVVOZO.Dashboard.Client.DefaultWidgets.KPIWidget
             // A dialog result of true is the only confirmation. False or null leaves the list
             // unchanged.
             var kpiConfigView = new KPIConfigurationView();
+            kpiConfigView.DataContext = new KPISettingsModel();
 
             var result = kpiConfigView.ShowDialog();
 
             if (result.HasValue && result.Value)
             {
                
-                // Only a confirmed dialog's DataContext is cast, and the cast assumes it is a
-                // KPISettingsModel. The new entry is not added to KPIList here.
+                // Only a confirmed dialog's model is added. The new entry is not added to KPIList
+                // here.
                 var resultViewModel = (KPISettingsModel)kpiConfigView.DataContext;
 
                 KPISettings.KpiSettingsList.Add(resultViewModel);

@@ -25,6 +25,7 @@ namespace EVVOZO.Dashboard.Client.DefaultWidgets.WebWidget
         public WebWidgetView()
         {
             InitializeComponent();
+            DataContext = new WebWidgetViewModel();
             // LoadError fires off the UI thread, and the handler only calls the browser's
             // LoadHtml.
             MyChromeBrowser.LoadError += MyChromeBrowser_LoadError;
