@@ -79,14 +79,11 @@ namespace EVVOZO.Dashboard.Client.UserControls
         {
             var level = cboRollups.ItemsSource as System.Collections.Generic.IEnumerable<Rollup>;
             var first = level == null ? null : level.FirstOrDefault();
+            // The parent comes from the cached tree above this level; an uncached parent leads
+            // back to the top level.
             var parent = first == null || !first.Parent.HasValue ? null
-                : ApplicationFactory.Instance.RollupManager.GetRollups(null, RollupType).Concat(SiblingsOf(first.Parent.Value)).FirstOrDefault(r => r.ID == first.Parent);
+                : ApplicationFactory.Instance.RollupManager.GetRollupTree(first.Parent.Value, null).FirstOrDefault(r => r.ID == first.Parent);
             ShowLevel(parent == null ? null : parent.Parent);
-        }
-
-        private System.Collections.Generic.IEnumerable<Rollup> SiblingsOf(Guid id)
-        {
-            return ApplicationFactory.Instance.RollupManager.GetRollupTree(id, new System.Collections.ObjectModel.ObservableCollection<Rollup>());
         }
     }
 }

@@ -15,7 +15,9 @@ namespace EVVOZO.Dashboard.Extensibility
     /// </summary>
     public class WidgetViewModelBase : NotificationObject
     {
-        private WidgetSettings _settings;
+        // A new widget has empty settings until the host assigns stored ones, so the host can
+        // fill in its IDs before saving.
+        private WidgetSettings _settings = new WidgetSettings();
 
         public event ActionTakenEventHandler ActionTakenEvent;
         public event OpenPSVRecordEventHandler OpenPSVRecord;
