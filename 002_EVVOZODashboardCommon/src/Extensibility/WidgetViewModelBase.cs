@@ -48,20 +48,6 @@ namespace EVVOZO.Dashboard.Extensibility
                 LoadWidgetSettings(this);
         }
 
-        /// <summary>Asks the host to store the given settings.</summary>
-        protected void SaveSettings(WidgetSettings settings)
-        {
-            if (SaveWidgetSettings != null)
-                SaveWidgetSettings(this, settings);
-        }
-
-        /// <summary>Asks the host to open a record.</summary>
-        protected void OpenRecord(RecordType type, Guid recordID)
-        {
-            if (OpenPSVRecord != null)
-                OpenPSVRecord(this, type, recordID);
-        }
-
         /// <summary>Tells the widget what the host did (resized, flipped, saved).</summary>
         public void ActionTakeEvent(object sender, ActionTakenEventArgs args)
         {
