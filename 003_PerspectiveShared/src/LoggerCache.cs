@@ -216,19 +216,13 @@ namespace Perspective.Shared
         {
             lock (padlock)
             {
-                if ((this.Items == null))
+                var items = new System.Collections.Generic.List<LoggerCacheItem>();
+                items.Add(item);
+                if ((this.Items != null))
                 {
-                    var items = new System.Collections.Generic.List<LoggerCacheItem>();
-                    items.Add(item);
-                    this.Items = items.ToArray();
-                }
-                else
-                {
-                    var items = new System.Collections.Generic.List<LoggerCacheItem>();
-                    items.Add(item);
                     items.AddRange(this.Items);
-                    this.Items = items.ToArray();
                 }
+                this.Items = items.ToArray();
             }
         }
         
