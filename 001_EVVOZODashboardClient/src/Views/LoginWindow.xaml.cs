@@ -82,26 +82,10 @@ namespace EVVOZO.Dashboard.Client.Views
     private void txtEndpointTextBox_TextChanged(object sender, System.Windows.Controls.TextChangedEventArgs e)
     {
       // TextChanged can fire during InitializeComponent before txtBusinessID is created, so the
-      // null check is needed.
-      if (this.txtBusinessID != null)
+      // null check is needed. Only a change made while the user is in the box is an edit; the
+      // view model's own changes of the address keep the business ID.
+      if (this.txtBusinessID != null && this.txtEndpointTextBox.IsKeyboardFocused)
         this.txtBusinessID.Text = string.Empty;
-    }
-
-    /// <summary>
-    /// Leaving the service folder field validates it.
-    /// </summary>
-    private void txtEndpointTextBox_LostFocus(object sender, RoutedEventArgs e)
-    {
-      (this.DataContext as LoginViewModel).ValidateEndpointCommand.Execute(null);
-    }
-
-    /// <summary>
-    /// Leaving an editable business ID field validates it.
-    /// </summary>
-    private void txtBusinessID_LostFocus(object sender, RoutedEventArgs e)
-    {
-      if (!this.txtBusinessID.IsReadOnly)
-        (this.DataContext as LoginViewModel).ValidateBusinessIDCommand.Execute(null);
     }
 
     /// <summary>
