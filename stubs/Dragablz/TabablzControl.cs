@@ -1,6 +1,7 @@
 // Stand-in for the Dragablz package (assembly Dragablz), which no package registry reachable here
 // serves; on Windows the real package replaces it. It holds only what the client uses: a tab
-// control whose tabs can be closed, asking the ClosingItemCallback first.
+// control whose tabs can be closed, asking the ClosingItemCallback first, with headers drawn from
+// HeaderItemTemplate.
 using System.Collections;
 using System.Windows;
 using System.Windows.Controls;
@@ -12,17 +13,14 @@ namespace Dragablz
 
     public class ItemActionCallbackArgs<TOwner> where TOwner : FrameworkElement
     {
-        public ItemActionCallbackArgs(TOwner owner, DragablzItem dragablzItem)
+        internal ItemActionCallbackArgs(DragablzItem dragablzItem)
         {
-            Owner = owner;
             DragablzItem = dragablzItem;
         }
 
-        public TOwner Owner { get; private set; }
-
         public DragablzItem DragablzItem { get; private set; }
 
-        public bool IsCancelled { get; private set; }
+        internal bool IsCancelled { get; private set; }
 
         public void Cancel()
         {
@@ -54,6 +52,15 @@ namespace Dragablz
             set { SetValue(ClosingItemCallbackProperty, value); }
         }
 
+        /// <summary>The template of each tab's header.</summary>
+        public DataTemplate HeaderItemTemplate { get; set; }
+
+        protected override void PrepareContainerForItemOverride(DependencyObject element, object item)
+        {
+            base.PrepareContainerForItemOverride(element, item);
+            ((DragablzItem)element).HeaderTemplate = HeaderItemTemplate;
+        }
+
         protected override DependencyObject GetContainerForItemOverride()
         {
             return new DragablzItem();
@@ -74,7 +81,7 @@ namespace Dragablz
         {
             if (container == null)
                 return;
-            var args = new ItemActionCallbackArgs<TabablzControl>(this, container);
+            var args = new ItemActionCallbackArgs<TabablzControl>(container);
             if (ClosingItemCallback != null)
                 ClosingItemCallback(args);
             if (args.IsCancelled)

@@ -1675,7 +1675,7 @@ namespace EVVOZO.Dashboard.Client.Service
 
                     c = new DateTimeCriteria();
                     c.Operator = OPERATION_LESS;
-                    c.Value = DateTime.Now.GetLastDayOfWeek().AddMilliseconds(-1).ToUtcUnixEpochLong();
+                    c.Value = DateTime.Now.GetLastDayOfWeek().AddDays(1).AddMilliseconds(-1).ToUtcUnixEpochLong();
                     toReturn.Add(c);
                 }
                 else if (settings.SelectedDatePeriod != null && settings.SelectedDatePeriod == DatePeriod.ThisMonth)

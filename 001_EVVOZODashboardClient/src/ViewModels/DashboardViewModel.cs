@@ -392,7 +392,7 @@ namespace EVVOZO.Dashboard.Client.ViewModels
                     int targetRow = model.CurrentRow;
                     switch (model.CurrentSize)
                     { 
-                        case WidgetSize.Large:
+                        case WidgetSize.Medium:
                         case WidgetSize.LargeRow:
                         case WidgetSize.XLargeTwoWideRow:
                             {
@@ -404,6 +404,7 @@ namespace EVVOZO.Dashboard.Client.ViewModels
                                 }
                                 break;
                             }
+                        case WidgetSize.Large:
                         case WidgetSize.LargeColumn:
                         case WidgetSize.XLargeTwoWideRowAndColumn:
                             {
@@ -456,7 +457,7 @@ namespace EVVOZO.Dashboard.Client.ViewModels
             {
                 switch (model.CurrentSize)
                 {
-                    case WidgetSize.Large:
+                    case WidgetSize.Medium:
                     case WidgetSize.LargeRow:
                     case WidgetSize.XLargeTwoWideRow:
                         {

@@ -416,12 +416,12 @@ namespace EVVOZO.Dashboard.Client.ViewModels
         private void CancelChangesAction()
         {
             // The back view is not re-initialized. Its edits are dropped by reloading the stored
-            // settings under the front widget's key. This needs BackContent and _settingsManager
-            // to be non-null.
+            // settings under the front widget's key, or by empty settings when nothing is stored.
+            // This needs BackContent and _settingsManager to be non-null.
             AreSettingsOpen = false;
             DisplayedContent = FrontContent;
             ((WidgetViewModelBase)((UserControl)BackContent).DataContext).Settings =
-                _settingsManager.GetWidgetInstanceSettings(FrontContent.BaseViewModel.Settings.SettingsKey);
+                _settingsManager.GetWidgetInstanceSettings(FrontContent.BaseViewModel.Settings.SettingsKey) ?? new WidgetSettings();
         }
 
         private void FlipWidgetAction()
@@ -594,7 +594,7 @@ namespace EVVOZO.Dashboard.Client.ViewModels
                 CurrentColumn = -1;
                 CurrentRow = -1;
                 //If the default size is not supported we fall back to the first supported size
-                if (!(front.Metadata.SupportedSizes != null && front.Metadata.SupportedSizes.Contains(front.Metadata.DefaultSize)))
+                if (!SupportedSizes.Contains(front.Metadata.DefaultSize))
                 {
                     CurrentSize = SupportedSizes[0];
                 }
@@ -646,8 +646,8 @@ namespace EVVOZO.Dashboard.Client.ViewModels
         private void BaseViewModel_LoadWidgetSettings(WidgetViewModelBase sender)
         {
             // The key comes from this tile's Settings, not from the sender, so front and back both
-            // reload the same stored entry.
-            sender.Settings = _settingsManager.GetWidgetInstanceSettings(Settings.SettingsKey);
+            // reload the same stored entry. With nothing stored, the widget keeps the tile's settings.
+            sender.Settings = _settingsManager.GetWidgetInstanceSettings(Settings.SettingsKey) ?? Settings;
         }
 
         private void InitializeView()

@@ -102,7 +102,7 @@ namespace EVVOZO.Dashboard.Client.DefaultWidgets.ChartWidget
         {
             if (DataContext != null)
             {
-                ((ChartWidgetViewModel)DataContext).DrillThroughChart(((EVVOZO.Dashboard.Client.IntegrationService.QueryReturn)e.DataContext).EntityID);
+                ((ChartWidgetViewModel)DataContext).DrillThroughChart(((GenericDataPoint)e.DataContext).EntityID);
             }
         }
 
