@@ -9,15 +9,13 @@ namespace CefSharp
 {
     public enum CefErrorCode
     {
-        None = 0,
-        Failed = -2,
         Aborted = -3,
         InvalidUrl = -300
     }
 
     public class LoadErrorEventArgs : EventArgs
     {
-        public LoadErrorEventArgs(string failedUrl, CefErrorCode errorCode, string errorText)
+        internal LoadErrorEventArgs(string failedUrl, CefErrorCode errorCode, string errorText)
         {
             FailedUrl = failedUrl;
             ErrorCode = errorCode;
@@ -55,7 +53,7 @@ namespace CefSharp.Wpf
             set { SetValue(AddressProperty, value); }
         }
 
-        public void Load(string url)
+        private void Load(string url)
         {
             if (string.IsNullOrWhiteSpace(url))
                 return;

@@ -16,7 +16,7 @@ namespace Infragistics.Controls.Charts
 {
     public class SliceClickEventArgs : EventArgs
     {
-        public SliceClickEventArgs(object dataContext)
+        internal SliceClickEventArgs(object dataContext)
         {
             DataContext = dataContext;
         }

@@ -24,7 +24,7 @@ namespace MahApps.Metro.Controls
     /// <summary>Shows the selected one of its items, with back and next buttons to move between them.</summary>
     public class FlipView : Selector
     {
-        public static readonly DependencyProperty ControlButtonsVisibilityProperty =
+        private static readonly DependencyProperty ControlButtonsVisibilityProperty =
             DependencyProperty.Register("ControlButtonsVisibility", typeof(Visibility), typeof(FlipView), new PropertyMetadata(Visibility.Visible));
 
         public FlipView()
@@ -38,7 +38,7 @@ namespace MahApps.Metro.Controls
             buttons.SetValue(StackPanel.OrientationProperty, Orientation.Horizontal);
             buttons.SetValue(HorizontalAlignmentProperty, HorizontalAlignment.Right);
             buttons.SetValue(VerticalAlignmentProperty, VerticalAlignment.Bottom);
-            buttons.SetBinding(VisibilityProperty, new Binding("ControlButtonsVisibility") { RelativeSource = RelativeSource.TemplatedParent });
+            buttons.SetBinding(VisibilityProperty, new Binding { Path = new PropertyPath(ControlButtonsVisibilityProperty), RelativeSource = RelativeSource.TemplatedParent });
             buttons.AppendChild(Button("<", -1));
             buttons.AppendChild(Button(">", 1));
             grid.AppendChild(buttons);
@@ -58,16 +58,10 @@ namespace MahApps.Metro.Controls
             return button;
         }
 
-        public Visibility ControlButtonsVisibility
-        {
-            get { return (Visibility)GetValue(ControlButtonsVisibilityProperty); }
-            set { SetValue(ControlButtonsVisibilityProperty, value); }
-        }
-
         /// <summary>Hides the back and next buttons.</summary>
         public void HideControlButtons()
         {
-            ControlButtonsVisibility = Visibility.Collapsed;
+            SetValue(ControlButtonsVisibilityProperty, Visibility.Collapsed);
         }
     }
 

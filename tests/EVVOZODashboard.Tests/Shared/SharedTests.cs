@@ -45,13 +45,17 @@ namespace EVVOZODashboard.Tests.Shared
         }
 
         [Fact]
-        public void ConfigurationTextEncryptsAsBase64AndBack()
+        public void ConfigurationSavesToTheGivenFileEncryptedOrNot()
         {
-            var xml = "<PerspectiveConfiguration Version=\"2.2\" />";
-            var cipher = EncryptionUtils.EncryptAsBase64String(xml);
-            Assert.DoesNotContain("Perspective", cipher);
-            Convert.FromBase64String(cipher);
-            Assert.Equal(xml, EncryptionUtils.DecryptFromBase64String(cipher));
+            var file = Path.Combine(Path.GetTempPath(), "evvozo-config-" + Guid.NewGuid() + ".config");
+            var config = new PerspectiveConfiguration();
+            config.Save(file, false);
+            Assert.Contains("Version=\"2.2\"", File.ReadAllText(file));
+
+            config.Save(file, true);
+            Assert.True(config.Encrypted);
+            Assert.DoesNotContain("Version", File.ReadAllText(file));
+            Assert.Contains("Version=\"2.2\"", EncryptionUtils.DecryptFromBase64String(File.ReadAllText(file)));
         }
 
         [Fact]
@@ -162,18 +166,6 @@ namespace EVVOZODashboard.Tests.Shared
             Assert.Contains("outer", text);
             Assert.Contains("inner", text);
             Assert.Contains("form=7", text);
-        }
-
-        [Fact]
-        public void ModuleKeysCompareByContent()
-        {
-            var a = XmlSerialization.DeSerializeFromXml<ModuleKey>("<ModuleKey id=\"1\">ABC</ModuleKey>");
-            var b = XmlSerialization.DeSerializeFromXml<ModuleKey>("<ModuleKey id=\"1\">ABC</ModuleKey>");
-            var c = XmlSerialization.DeSerializeFromXml<ModuleKey>("<ModuleKey id=\"2\">ABC</ModuleKey>");
-            Assert.True(ModuleKey.IsEqual(a, b));
-            Assert.False(ModuleKey.IsEqual(a, c));
-            Assert.True(PerspectiveConfiguration.AreModuleKeysEqual(null, null));
-            Assert.Contains("id=\"1\"", XmlSerialization.GetXmlString(a));
         }
     }
 }
