@@ -222,6 +222,7 @@ namespace EVVOZO.Dashboard.Client.Caching
                 if (File.Exists(_fileName) == true)
                 {
                     XmlSerializer deserializer = new XmlSerializer(typeof(FileCache));
+                    bool fileRead = false;
                     try
                     {
                         bool needToSaveFile = false;
@@ -232,6 +233,7 @@ namespace EVVOZO.Dashboard.Client.Caching
                         {
                             _fileCache = (FileCache)deserializer.Deserialize(reader);
                         }
+                        fileRead = true;
                         // The section checks below run in a fixed order: labels, then lookups,
                         // then rollups. Each one either copies its items into memory or marks its
                         // section for refetch.
@@ -388,6 +390,12 @@ namespace EVVOZO.Dashboard.Client.Caching
                     catch (Exception ex)
                     {
                         ExceptionHelper.Handle(ex);
+                        if (fileRead == false)
+                        {
+                            // The file could not be read, so it is replaced with freshly fetched data.
+                            File.Delete(_fileName);
+                            LoadCacheFromFile(ignoreKeys);
+                        }
                     }
                 }
                 else

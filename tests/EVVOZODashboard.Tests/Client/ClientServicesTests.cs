@@ -114,6 +114,15 @@ namespace EVVOZODashboard.Tests.Client
             keys[0].Value = "v2";
             NewCache().LoadCache();
             Assert.Equal(2, CallsTo("ReadAllLabels"));
+
+            var file = System.IO.Path.Combine(EVVOZO.Dashboard.Client.Constants.AppSettingsConstants.APP_SETTINGS_FOLDER_PATH, "Cache" + DashboardContext.Current.LoggedInUserDetails.language + ".xml");
+            System.IO.File.WriteAllText(file, "<FileCache");
+            NewCache().LoadCache();
+            Assert.Equal(3, CallsTo("ReadAllLabels"));
+            var repaired = NewCache();
+            repaired.LoadCache();
+            Assert.Equal(3, CallsTo("ReadAllLabels"));
+            Assert.Equal("Sign in", repaired.GetCachedItem<LabelInformation>("Login_Title").DefaultLabelText);
         }
 
         [Fact]
