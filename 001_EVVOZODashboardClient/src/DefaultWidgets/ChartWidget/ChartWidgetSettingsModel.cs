@@ -56,6 +56,7 @@ namespace EVVOZO.Dashboard.Client.DefaultWidgets.ChartWidget
             set
             {
                 _isTopRowsVisbile = value;
+                RaisePropertyChanged(() => IsTopRowsVisbile);
             }
         }
 
