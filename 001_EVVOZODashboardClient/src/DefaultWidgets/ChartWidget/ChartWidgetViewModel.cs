@@ -275,6 +275,8 @@ namespace EVVOZO.Dashboard.Client.DefaultWidgets.ChartWidget
                 // The back button is collapsed before the reload. The incident branch shows it
                 // again when the level is above 1.
                 this.NavigateBackVisibility = Visibility.Collapsed;
+                this.ChartLevel = 1;
+                _chartLevelIDs.Clear();
                 // LoadChart is not awaited, so the setter returns before the data arrives.
                 LoadChart();
             }
