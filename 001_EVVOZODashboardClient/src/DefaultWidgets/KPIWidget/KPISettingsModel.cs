@@ -800,12 +800,18 @@ namespace EVVOZO.Dashboard.Client.DefaultWidgets.KPIWidget
         private void EditKPIAction()
         {
             KPIConfigurationView kpiView = new KPIConfigurationView();
-            // Shallow copy: the dialog edits scalar values on the copy. The criteria collection
-            // and the event subscribers are shared, so criteria edits reach this instance even if
-            // the dialog is cancelled.
+            // Shallow copy: the dialog edits scalar values on the copy. The copy gets its own
+            // criteria collection, so rows added, removed or cleared in a cancelled dialog do not
+            // reach this instance; the row objects themselves are still shared.
             var tempModel = (KPISettingsModel)MemberwiseClone();
+            tempModel._kpiCriteriaList = new ObservableCollection<KPICriteriaModel>(KpiCriteriaList);
+            tempModel._kpiCriteriaList.CollectionChanged += tempModel.KpiCriteriaList_CollectionChanged;
+            UnsubscribeFromCriteriaEvents(KpiCriteriaList);
+            tempModel.SuscribeToCriteriaEvents();
             kpiView.DataContext = tempModel;
             var result = kpiView.ShowDialog();
+            tempModel._kpiCriteriaList.CollectionChanged -= tempModel.KpiCriteriaList_CollectionChanged;
+            tempModel.UnsubscribeFromCriteriaEvents(KpiCriteriaList.Concat(tempModel.KpiCriteriaList));
             if (result.HasValue && result.Value)
             {
 
@@ -831,8 +837,9 @@ namespace EVVOZO.Dashboard.Client.DefaultWidgets.KPIWidget
                 SelectedThisYearPeriod = tempModel.SelectedThisYearPeriod;
                 TargetValue = tempModel.TargetValue;
                 LastXInterval = tempModel.LastXInterval;
-                // The copy's collection is the same instance as this one, so this assignment
-                // mainly refreshes the add-button state and raises change notifications.
+                // The copy's collection replaces this one and is watched by this instance from now
+                // on.
+                tempModel.KpiCriteriaList.CollectionChanged += KpiCriteriaList_CollectionChanged;
                 KpiCriteriaList = tempModel.KpiCriteriaList;
                 // Title is assigned last; the assignment also ends the initial-load state.
                 Title = tempModel.Title;
@@ -840,6 +847,7 @@ namespace EVVOZO.Dashboard.Client.DefaultWidgets.KPIWidget
                 ChangesExist = true;
 
             }
+            SuscribeToCriteriaEvents();
         }
         #endregion KPI Configuration Buttons Actions
 
@@ -925,6 +933,15 @@ namespace EVVOZO.Dashboard.Client.DefaultWidgets.KPIWidget
                 // After any add or remove, every row's choices are recomputed from the criteria
                 // now in use.
                 UpdateCriteriaWithAvailableCriteria(null);
+            }
+        }
+
+        private void UnsubscribeFromCriteriaEvents(IEnumerable<KPICriteriaModel> criteria)
+        {
+            foreach (KPICriteriaModel kpcModel in criteria)
+            {
+                kpcModel.RemoveCriteriaEvent -= new EventHandler(Model_RemoveCriteriaEvent);
+                kpcModel.CriteriaChangedEvent -= new EventHandler(Model_CriteriaChangedEvent);
             }
         }
 
