@@ -10,7 +10,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         GetAttachmentStreamingInformationResponse GetAttachmentStreamingInformation(GetAttachmentStreamingInformationRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://Perspective.IntegrationService/GetAttachmentStreamingInformation", ReplyAction="http://Perspective.IntegrationService/GetAttachmentStreamingInformationRespon" +
+        [System.ServiceModel.OperationContractAttribute(Action="http://Perspective.IntegrationService/GetAttachmentStreamingInformation", ReplyAction="http://Perspective.IntegrationService/GetAttachmentStreamingInformationRespon" +
             "se")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<GetAttachmentStreamingInformationResponse> GetAttachmentStreamingInformationAsync(GetAttachmentStreamingInformationRequest request);
@@ -21,7 +21,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         GetAttachmentThumbnailStreamingInformationResponse GetAttachmentThumbnailStreamingInformation(GetAttachmentThumbnailStreamingInformationRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://Perspective.IntegrationService/GetAttachmentThumbnailStreamingInformation" +
+        [System.ServiceModel.OperationContractAttribute(Action="http://Perspective.IntegrationService/GetAttachmentThumbnailStreamingInformation" +
             "", ReplyAction="http://Perspective.IntegrationService/GetAttachmentThumbnailStreamingInformationResp" +
             "onse")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -33,7 +33,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         GetIncidentPersonImageStreamingInformationResponse GetIncidentPersonImageStreamingInformation(GetIncidentPersonImageStreamingInformationRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://Perspective.IntegrationService/GetIncidentPersonImageStreamingInformation" +
+        [System.ServiceModel.OperationContractAttribute(Action="http://Perspective.IntegrationService/GetIncidentPersonImageStreamingInformation" +
             "", ReplyAction="http://Perspective.IntegrationService/GetIncidentPersonImageStreamingInformationRes" +
             "ponse")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -45,7 +45,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         GetIncidentVehicleImageStreamingInformationResponse GetIncidentVehicleImageStreamingInformation(GetIncidentVehicleImageStreamingInformationRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://Perspective.IntegrationService/GetIncidentVehicleImageStreamingInformati" +
+        [System.ServiceModel.OperationContractAttribute(Action="http://Perspective.IntegrationService/GetIncidentVehicleImageStreamingInformati" +
             "on", ReplyAction="http://Perspective.IntegrationService/GetIncidentVehicleImageStreamingInformationRe" +
             "sponse")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -57,7 +57,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         GetIncidentOrganizationImageStreamingInformationResponse GetIncidentOrganizationImageStreamingInformation(GetIncidentOrganizationImageStreamingInformationRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://Perspective.IntegrationService/GetIncidentOrganizationImageStreamingIn" +
+        [System.ServiceModel.OperationContractAttribute(Action="http://Perspective.IntegrationService/GetIncidentOrganizationImageStreamingIn" +
             "formation", ReplyAction="http://Perspective.IntegrationService/GetIncidentOrganizationImageStreaming" +
             "InformationResponse")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -69,7 +69,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         GetIncidentItemImageStreamingInformationResponse GetIncidentItemImageStreamingInformation(GetIncidentItemImageStreamingInformationRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://Perspective.IntegrationService/GetIncidentItemImageStreamingInformatio" +
+        [System.ServiceModel.OperationContractAttribute(Action="http://Perspective.IntegrationService/GetIncidentItemImageStreamingInformatio" +
             "n", ReplyAction="http://Perspective.IntegrationService/GetIncidentItemImageStreamingInformationResp" +
             "onse")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -80,7 +80,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         GetPersonImageStreamingInformationResponse GetPersonImageStreamingInformation(GetPersonImageStreamingInformationRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://Perspective.IntegrationService/GetPersonImageStreamingInformation", ReplyAction="http://Perspective.IntegrationService/GetPersonImageStreamingInformationRes" +
+        [System.ServiceModel.OperationContractAttribute(Action="http://Perspective.IntegrationService/GetPersonImageStreamingInformation", ReplyAction="http://Perspective.IntegrationService/GetPersonImageStreamingInformationRes" +
             "ponse")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<GetPersonImageStreamingInformationResponse> GetPersonImageStreamingInformationAsync(GetPersonImageStreamingInformationRequest request);
@@ -90,7 +90,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         GetVehicleImageStreamingInformationResponse GetVehicleImageStreamingInformation(GetVehicleImageStreamingInformationRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://Perspective.IntegrationService/GetVehicleImageStreamingInformation", ReplyAction="http://Perspective.IntegrationService/GetVehicleImageStreamingInformationRe" +
+        [System.ServiceModel.OperationContractAttribute(Action="http://Perspective.IntegrationService/GetVehicleImageStreamingInformation", ReplyAction="http://Perspective.IntegrationService/GetVehicleImageStreamingInformationRe" +
             "sponse")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<GetVehicleImageStreamingInformationResponse> GetVehicleImageStreamingInformationAsync(GetVehicleImageStreamingInformationRequest request);
@@ -101,7 +101,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         GetOrganizationImageStreamingInformationResponse GetOrganizationImageStreamingInformation(GetOrganizationImageStreamingInformationRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://Perspective.IntegrationService/GetOrganizationImageStreamingInformati" +
+        [System.ServiceModel.OperationContractAttribute(Action="http://Perspective.IntegrationService/GetOrganizationImageStreamingInformati" +
             "on", ReplyAction="http://Perspective.IntegrationService/GetOrganizationImageStreamingInformationRe" +
             "sponse")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -112,7 +112,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         GetItemImageStreamingInformationResponse GetItemImageStreamingInformation(GetItemImageStreamingInformationRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://Perspective.IntegrationService/GetItemImageStreamingInformation", ReplyAction="http://Perspective.IntegrationService/GetItemImageStreamingInformationRespon" +
+        [System.ServiceModel.OperationContractAttribute(Action="http://Perspective.IntegrationService/GetItemImageStreamingInformation", ReplyAction="http://Perspective.IntegrationService/GetItemImageStreamingInformationRespon" +
             "se")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         System.Threading.Tasks.Task<GetItemImageStreamingInformationResponse> GetItemImageStreamingInformationAsync(GetItemImageStreamingInformationRequest request);
@@ -123,7 +123,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         GetIncidentInvestigationSummaryWordFileStreamingInformationResponse GetIncidentInvestigationSummaryWordFileStreamingInformation(GetIncidentInvestigationSummaryWordFileStreamingInformationRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://Perspective.IntegrationService/GetIncidentInvestigationSummaryWordFil" +
+        [System.ServiceModel.OperationContractAttribute(Action="http://Perspective.IntegrationService/GetIncidentInvestigationSummaryWordFil" +
             "eStreamingInformation", ReplyAction="http://Perspective.IntegrationService/GetIncidentInvestigationSum" +
             "maryWordFileStreamingInformationResponse")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -135,7 +135,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         GetIncidentInvestigationInterviewWordFileStreamingInformationResponse GetIncidentInvestigationInterviewWordFileStreamingInformation(GetIncidentInvestigationInterviewWordFileStreamingInformationRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://Perspective.IntegrationService/GetIncidentInvestigationInterviewW" +
+        [System.ServiceModel.OperationContractAttribute(Action="http://Perspective.IntegrationService/GetIncidentInvestigationInterviewW" +
             "ordFileStreamingInformation", ReplyAction="http://Perspective.IntegrationService/GetIncidentInvestigatio" +
             "nInterviewWordFileStreamingInformationResponse")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -147,7 +147,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         GetIncidentInvestigationInterviewDigitalInterviewStreamingInformationResponse GetIncidentInvestigationInterviewDigitalInterviewStreamingInformation(GetIncidentInvestigationInterviewDigitalInterviewStreamingInformationRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://Perspective.IntegrationService/GetIncidentInvestigationInterviewD" +
+        [System.ServiceModel.OperationContractAttribute(Action="http://Perspective.IntegrationService/GetIncidentInvestigationInterviewD" +
             "igitalInterviewStreamingInformation", ReplyAction="http://Perspective.IntegrationService/GetIncidentInve" +
             "stigationInterviewDigitalInterviewStreamingInformationResponse")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
@@ -159,7 +159,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         GetIncidentInvestigationEvidenceLogPhotoStreamingInformationResponse GetIncidentInvestigationEvidenceLogPhotoStreamingInformation(GetIncidentInvestigationEvidenceLogPhotoStreamingInformationRequest request);
         
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://Perspective.IntegrationService/GetIncidentInvestigationEvidenceLog" +
+        [System.ServiceModel.OperationContractAttribute(Action="http://Perspective.IntegrationService/GetIncidentInvestigationEvidenceLog" +
             "PhotoStreamingInformation", ReplyAction="http://Perspective.IntegrationService/GetIncidentInvestigatio" +
             "nEvidenceLogPhotoStreamingInformationResponse")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
