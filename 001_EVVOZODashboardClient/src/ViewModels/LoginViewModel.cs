@@ -1029,6 +1029,8 @@ namespace EVVOZO.Dashboard.Client.ViewModels
         private async void LoginAction(object passwordBox)
         {
             //Processing all of the Authentication Code on an anonymous thread.
+          // The password is read here, on the UI thread that owns the PasswordBox.
+          string t_password = (passwordBox as PasswordBox)?.Password;
 
           await Task.Run(() =>
           {
@@ -1040,7 +1042,7 @@ namespace EVVOZO.Dashboard.Client.ViewModels
 
                   // A user name and a non-empty password are both required. A missing PasswordBox
                   // counts as an invalid login.
-                  if ((!string.IsNullOrWhiteSpace(UserName)) && (t_currentPasswordBox != null) && (!string.IsNullOrEmpty(t_currentPasswordBox.Password)))
+                  if ((!string.IsNullOrWhiteSpace(UserName)) && (t_currentPasswordBox != null) && (!string.IsNullOrEmpty(t_password)))
                   {
                       IsLoggingIn = true;
                       IsUserNamePasswordEnabled = false;
@@ -1049,7 +1051,7 @@ namespace EVVOZO.Dashboard.Client.ViewModels
                       try
                       {
 
-                          bool success = ApplicationFactory.Instance.ServiceProxy.Login(this.BusinessID, this.DatabaseName, this.UserName, t_currentPasswordBox.Password).Result;
+                          bool success = ApplicationFactory.Instance.ServiceProxy.Login(this.BusinessID, this.DatabaseName, this.UserName, t_password).Result;
 
                           if (success)
                           {
