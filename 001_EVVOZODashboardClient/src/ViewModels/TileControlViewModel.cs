@@ -255,7 +255,21 @@ namespace EVVOZO.Dashboard.Client.ViewModels
 
             // Not awaited: the constructor returns while settings are still loading, and
             // AreDashboardsLoading stays true until they finish.
-            LoadDashboards();
+            LoadDashboardsAndReportErrors();
+        }
+
+        private async void LoadDashboardsAndReportErrors()
+        {
+            try
+            {
+                await LoadDashboards();
+            }
+            catch (Exception ex)
+            {
+                AreDashboardsLoading = false;
+                ExceptionHelper.Handle(ex);
+                MessageBox.Show(ex.Message);
+            }
         }
 
         /// <summary>
@@ -281,7 +295,7 @@ namespace EVVOZO.Dashboard.Client.ViewModels
 
         private void LoadDashboardsAction()
         {
-            LoadDashboards();
+            LoadDashboardsAndReportErrors();
         }
 
         private async Task LoadDashboards()
