@@ -25,17 +25,13 @@ namespace EVVOZO.Dashboard.Common.Extensions
         }
 
         public static long ToJavaTime(this DateTime dt) {
-            var versus = -1L;
             var javaTime = 0L;
             var epoch = new DateTime(1970, 01, 01, 0, 0, 0, 0);
             // Rounds down, and dt.Kind is not considered. For 1.5 s after the epoch the result is
             // 1.
             javaTime = (long)Math.Floor((dt - epoch).TotalSeconds);
-            // Before the epoch the floored value is negated. For 1.5 s before the epoch,
-            // Floor(-1.5) = -2 becomes 2.
-            if (dt < epoch)
-                javaTime = versus * javaTime;
-
+            // Before the epoch the floored value stays negative. For 1.5 s before the epoch,
+            // Floor(-1.5) = -2 is returned.
             return javaTime;
         }
 
