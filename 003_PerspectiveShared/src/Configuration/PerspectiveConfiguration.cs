@@ -784,9 +784,9 @@ namespace Perspective.Shared.Configuration
                     // At this point, we have an XML file representing an PerspectiveConfiguration object.
                     // Deserialize file into object.
                     var serializer = new XmlSerializer(typeof(PerspectiveConfiguration));
-                    // The text is turned back into bytes with the system default code page before
+                    // The text is turned back into bytes with UTF-8 before
                     // XmlSerializer reads it.
-                    using (MemoryStream mem = new MemoryStream(Encoding.GetEncoding(Encoding.Default.CodePage).GetBytes(fileContents)))
+                    using (MemoryStream mem = new MemoryStream(Encoding.UTF8.GetBytes(fileContents)))
                     {
                         Logger.Log("Loading perspective configuration from " + configFilename, LoggerEventTypes.Information);
                         // Deserialization runs every property setter, which leaves Changed true.
@@ -801,6 +801,11 @@ namespace Perspective.Shared.Configuration
                     result.Filename = configFilename;
 
                     // Provide compability for version 1.0, which had no version #
+                    if (null == result.FileVersion)
+                    {
+                        result.FileVersion = "1.0";
+                    }
+
                     if (result.Version.Major <= 1 && result.Version.Minor <= 0)
                     {
                         LoadPSVConfigAccessVersion1(result, fileContents);
@@ -913,9 +918,9 @@ namespace Perspective.Shared.Configuration
                 databases = new List<DatabaseConnectionConfiguration>();
             }
 
-            // A new primary clears the flag on every existing entry first, so at most one primary
-            // remains after the add.
-            if (connection.IsPrimary)
+            // A new primary whose ID is not already present clears the flag on every existing
+            // entry first, so at most one primary remains after the add.
+            if (connection.IsPrimary && !databases.Any(d => d.ID == connection.ID))
             {
                 foreach (var database in databases)
                 {
@@ -1180,7 +1185,7 @@ namespace Perspective.Shared.Configuration
                 DatabaseConnectionConfiguration oldPrimary = GetDatabaseConnection(null);
                 DatabaseConnectionConfiguration newPrimary = GetDatabaseConnection(databaseConnectionId);
                 // Nothing changes when the requested ID is unknown or is already the primary.
-                if (null != newPrimary && oldPrimary.ID != newPrimary.ID)
+                if (null != newPrimary && (null == oldPrimary || oldPrimary.ID != newPrimary.ID))
                 {
                     // Clear any elements already marked as primary
                     foreach (DatabaseConnectionConfiguration settings in DatabaseConnections)
