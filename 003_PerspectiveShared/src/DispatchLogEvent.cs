@@ -23,7 +23,7 @@ namespace Perspective.Shared
             try
             {
                 XmlSerializer xs = new XmlSerializer(typeof(DispatchLogEvent));
-                ms = new System.IO.MemoryStream(Encoding.Default.GetBytes(xmlDataString));
+                ms = new System.IO.MemoryStream(Encoding.UTF8.GetBytes(xmlDataString));
                 retVal = (DispatchLogEvent)xs.Deserialize(ms);
             }
             catch (Exception ex)
@@ -42,6 +42,8 @@ namespace Perspective.Shared
         }
 
 
+        private static XmlSerializer _toStringSerializer;
+
         public override string ToString()
         {
             string retVal = string.Empty;
@@ -52,7 +54,7 @@ namespace Perspective.Shared
             {
                 Type[] types = new Type[] { typeof(DispatchLogEventKeyPress), typeof(Guid) };
 
-                XmlSerializer xs = new XmlSerializer(typeof(DispatchLogEvent), types);
+                XmlSerializer xs = _toStringSerializer ?? (_toStringSerializer = new XmlSerializer(typeof(DispatchLogEvent), types));
 
                 ms = new MemoryStream();
                 xs.Serialize(ms, this);
