@@ -309,8 +309,8 @@ namespace Perspective.Shared
         }
 
         /// <summary>
-        /// Serializes this instance to an XML string. The serializer is always built for
-        /// LanguageResource, so fields added only by a subclass are not written.
+        /// Serializes this instance to an XML string. The serializer is built for the runtime type
+        /// of this instance, so fields added by a subclass are written as well.
         /// </summary>
         public string GetXmlString()
         {
@@ -323,7 +323,7 @@ namespace Perspective.Shared
                 // Mapping the empty prefix to the empty namespace stops the serializer from adding
                 // the xsi and xsd namespace declarations to the root element.
                 xmlNamespace.Add(string.Empty, string.Empty);
-                XmlSerializer serializer = new XmlSerializer(typeof(LanguageResource));
+                XmlSerializer serializer = new XmlSerializer(GetType());
                 stream = new MemoryStream();
                 serializer.Serialize(stream, this, xmlNamespace);
                 // The stream must be rewound after writing, or ReadToEnd starts at the end and
