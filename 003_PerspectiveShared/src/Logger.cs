@@ -482,6 +482,9 @@ namespace Perspective.Shared
                     case "informational":
                         _verbosity = LoggerVerbosity.Informational;
                         break;
+                    case "debug":
+                        _verbosity = LoggerVerbosity.Debug;
+                        break;
                     case "trace":
                         _verbosity = LoggerVerbosity.Trace;
                         break;
