@@ -105,7 +105,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
     }
     
-    // Another version's copy of DispatchTemplate (XmlSerializer style); the DataContract copy in Reference.16.cs is built.
+    // Another version's copy of DispatchTemplate (XmlSerializer style); the DataContract copy in OperationalZone.cs is built.
 #if OTHER_VERSION
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -343,7 +343,7 @@ namespace EVVOZO.Dashboard.Client.IntegrationService {
         }
     }
 #endif
-    // Another version's copy of CreateRoleRequest; the copy in IntegrationService.2.cs is built.
+    // Another version's copy of CreateRoleRequest; the copy in AdministrationMessages.cs is built.
 #if OTHER_VERSION
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
