@@ -103,6 +103,7 @@ namespace Perspective.Shared
                 case StringConstants.COUNT:
                     return AggregateOperator + StringConstants.OPEN_BRACKET + sFieldName + StringConstants.CLOSE_BRACKET;
                 case StringConstants.VALUE:
+                case StringConstants.EXTRACT:
                     return StringConstants.EXTRACT;
                 default: return string.Empty;
             }
@@ -176,6 +177,20 @@ namespace Perspective.Shared
                         case StringConstants.TYPE_STRING:
                         case StringConstants.TYPE_NTEXT:
                             sValue = StringConstants.UNICODE_QUOTE + EscapeSqlLiteral(sValue) + "'";
+                            break;
+                        case StringConstants.TYPE_BIT:
+                        case StringConstants.TYPE_INT:
+                        case StringConstants.TYPE_INT64:
+                        case StringConstants.TYPE_SHORT:
+                        case StringConstants.TYPE_SMALLINT:
+                        case StringConstants.TYPE_TINYINT:
+                        case StringConstants.TYPE_CURRENCY:
+                        case StringConstants.TYPE_DECIMAL:
+                        case StringConstants.TYPE_DOUBLE:
+                        case StringConstants.TYPE_FLOAT:
+                        case StringConstants.TYPE_NUMBER:
+                        case StringConstants.TYPE_NUMERIC:
+                            sValue = decimal.Parse(sValue, NumberStyles.Float, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
                             break;
                     }
 

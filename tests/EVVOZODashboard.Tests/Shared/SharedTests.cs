@@ -105,6 +105,7 @@ namespace EVVOZODashboard.Tests.Shared
             Assert.Equal(string.Format(" BETWEEN '{0}-01-01' AND '{0}-12-31'", today.Year), AEUtils.FNGetSQLEquation("this year", null, "datetime"));
             Assert.Contains(StringConstants.LAST_WEEKS, AEUtils.FNGetOperatorsByFieldType("DateTime"));
             Assert.Equal("SUM(Amount)", AEUtils.FNGetAggregateFieldName("SUM", "Amount", out _));
+            Assert.Equal(StringConstants.EXTRACT, AEUtils.FNGetAggregateFieldName(StringConstants.EXTRACT, "Amount", out _));
         }
 
         [Fact]
