@@ -280,10 +280,10 @@ namespace EVVOZO.Dashboard.Client.Service
 
                 if (isSSL)
                 {
-                    // The new protocol flags are ORed into the existing set, so protocols already
+                    // TLS 1.0, 1.1 and 1.2 are ORed into the existing set, so protocols already
                     // enabled stay enabled. The setting is process-wide, so it affects every HTTP
                     // connection in the app.
-                    int newProtocol = (int)System.Net.ServicePointManager.SecurityProtocol | (int)(System.Net.SecurityProtocolType)(0x30 | 0xc0 | 0x300 | 0xc00);
+                    int newProtocol = (int)System.Net.ServicePointManager.SecurityProtocol | (int)(System.Net.SecurityProtocolType)(0xc0 | 0x300 | 0xc00);
                     System.Net.ServicePointManager.SecurityProtocol = (System.Net.SecurityProtocolType)newProtocol;
 
                     System.Net.ServicePointManager.SecurityProtocol = (System.Net.SecurityProtocolType)newProtocol;

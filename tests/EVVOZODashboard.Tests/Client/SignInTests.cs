@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Net;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using EVVOZO.Dashboard.Client.Context;
@@ -120,6 +121,10 @@ namespace EVVOZODashboard.Tests.Client
                 Assert.NotSame(activities, proxy.Activities);
                 Assert.Equal(proxy.BaseISurl + "/Activitiy", ((ClientBase<Activities>)proxy.Activities).Endpoint.Address.Uri.ToString());
                 Assert.Equal(proxy.BaseISurl + "/Gateway", ((ClientBase<Gateway>)proxy.Gateway).Endpoint.Address.Uri.ToString());
+
+                await proxy.SetEndpoints(folder, true);
+                Assert.Equal("https://" + folder + "/Service.svc", proxy.BaseISurl);
+                Assert.Equal(SecurityProtocolType.Tls12, ServicePointManager.SecurityProtocol & (SecurityProtocolType.Ssl3 | SecurityProtocolType.Tls12));
             }
         }
     }
