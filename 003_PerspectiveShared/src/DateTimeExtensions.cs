@@ -13,12 +13,12 @@ namespace Perspective.Shared
 
         public static string ToPerspectiveDateString(this DateTime value)
         {
-            return value.ToString(PerspectiveDateStringFormat);
+            return value.ToString(PerspectiveDateStringFormat, CultureInfo.InvariantCulture);
         }
 
         public static string ToPerspectiveDateTimeString(this DateTime value)
         {
-            return value.ToString(PerspectiveDateTimeStringFormat);
+            return value.ToString(PerspectiveDateTimeStringFormat, CultureInfo.InvariantCulture);
         }
 
         public static string ToPerspectiveDisplayDateString(this DateTime value)
@@ -119,6 +119,11 @@ namespace Perspective.Shared
         public static DateTime FirstDateOfQuarter(this DateTime value, int quarterStartMonth = 1, int quarterStartDay = 1)
         {
             DateTime quarterStart = new DateTime(value.Year, quarterStartMonth, quarterStartDay);
+            if (value.Date < quarterStart.Date)
+            {
+                // The date lies before this year's first quarter, so its fiscal year began last year.
+                quarterStart = quarterStart.AddYears(-1);
+            }
 
             if (value.Date > quarterStart.Date)
             {
@@ -144,22 +149,28 @@ namespace Perspective.Shared
             DateTime quarterEnd;
 
             DateTime quarterStart = new DateTime(value.Year, quarterStartMonth, quarterStartDay);
+            if (value.Date < quarterStart.Date)
+            {
+                quarterStart = quarterStart.AddYears(-1);
+            }
             quarterStart = quarterStart.AddMonths(3);
             quarterEnd = quarterStart.AddMilliseconds(-1);
 
             if (value.Date > quarterEnd.Date)
             {
-                DateTime quarterTwo = quarterEnd.AddMonths(3);
+                // Each later quarter end is counted from the quarter start, as the end of a 30-day
+                // month moved on by months would stop on the 30th of a 31-day month.
+                DateTime quarterTwo = quarterStart.AddMonths(3).AddMilliseconds(-1);
                 quarterEnd = quarterTwo;
 
                 if (value.Date > quarterTwo)
                 {
-                    DateTime quarterThree = quarterTwo.AddMonths(3);
+                    DateTime quarterThree = quarterStart.AddMonths(6).AddMilliseconds(-1);
                     quarterEnd = quarterThree;
 
                     if (value.Date > quarterThree)
                     {
-                        quarterEnd = quarterThree.AddMonths(3);
+                        quarterEnd = quarterStart.AddMonths(9).AddMilliseconds(-1);
                     }
                 }
             }
@@ -169,7 +180,7 @@ namespace Perspective.Shared
 
         public static string ToSql120String(this DateTime value)
         {
-            return value.ToString("yyyy-MM-dd HH:mm:ss.fff");
+            return value.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
         }
     }
 }

@@ -82,6 +82,10 @@ namespace EVVOZODashboard.Tests.Shared
                 Assert.True(DateTimeExtensions.TryParsePerspectiveDisplayDateTimeString("5/15/2024 1:45 PM", out parsed));
                 Assert.Equal(value, parsed);
                 Assert.False(DateTimeExtensions.TryParsePerspectiveDateString("15/05/2024", out parsed));
+
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("th-TH");
+                Assert.Equal("2024-05-15 13:45:00.000", value.ToSql120String());
+                Assert.Equal("2024-05-15", value.ToPerspectiveDateString());
             }
             finally
             {
@@ -92,6 +96,9 @@ namespace EVVOZODashboard.Tests.Shared
             Assert.Equal(new DateTime(2024, 2, 1), day.FirstDateOfMonth());
             Assert.Equal(new DateTime(2024, 2, 29), day.LastDateOfMonth().Date);
             Assert.True(new DateTime(2024, 12, 31).IsLastDayOfYear());
+            Assert.Equal(new DateTime(2024, 1, 1), new DateTime(2024, 3, 15).FirstDateOfQuarter(7));
+            Assert.Equal(new DateTime(2024, 3, 31), new DateTime(2024, 3, 15).LastDateOfQuarter(7).Date);
+            Assert.Equal(new DateTime(2024, 12, 31), new DateTime(2024, 12, 31).LastDateOfQuarter(4).Date);
         }
 
         [Fact]
