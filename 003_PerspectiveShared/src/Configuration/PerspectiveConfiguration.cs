@@ -1413,9 +1413,10 @@ namespace Perspective.Shared.Configuration
                 if (fileContents.Contains(cc.cl.Cq()))
                 {
                     msrWindowsAuthText = fileContents.Substring(fileContents.IndexOf(cc.cl.Cq()));
-                    // A value that is not a boolean makes bool.Parse throw, which ends the whole
-                    // Load with a null result.
-                    pingTest = bool.Parse(prtWindowsAuthText);
+                    // A file without the portal windows-auth block leaves pingTest false, as the
+                    // SQL Express setting below is defaulted. A value that is not a boolean makes
+                    // bool.Parse throw, which ends the whole Load with a null result.
+                    pingTest = !string.IsNullOrEmpty(prtWindowsAuthText) && bool.Parse(prtWindowsAuthText);
                 }
 
                 for (int iDb = 0; iDb < config.DatabaseConnections.Length; iDb++)
