@@ -6,9 +6,12 @@ using System.Threading;
 using System.Threading.Tasks;
 using EVVOZO.Dashboard.Client.Context;
 using EVVOZO.Dashboard.Client.DefaultWidgets.ChartWidget;
+using EVVOZO.Dashboard.Client.DefaultWidgets.KPIWidget;
 using EVVOZO.Dashboard.Client.Helpers;
 using EVVOZO.Dashboard.Client.IntegrationService;
+using EVVOZO.Dashboard.Client.Lookups;
 using EVVOZO.Dashboard.Client.Service;
+using EVVOZO.Dashboard.Client.UserControls;
 using Xunit;
 
 namespace EVVOZODashboard.Tests.Client
@@ -63,6 +66,19 @@ namespace EVVOZODashboard.Tests.Client
         }
 
         [Fact]
+        public void KpiCriterionDropsTheRollupChosenForAnotherField()
+        {
+            var criterion = new KPICriteriaModel(new ContractDouble<ILookupManager>().Contract) { SelectedCriteriaType = QueryType.Incident };
+            criterion.SelectedRollup = new Rollup { ID = Guid.NewGuid(), Name = "North" };
+            Assert.True(criterion.IsValid);
+
+            criterion.SelectedCriteria = Criterias.SiteRollup;
+            Assert.Equal(RollupType.SiteRollups, criterion.SelectedRollupType);
+            Assert.Null(criterion.SelectedRollup);
+            Assert.False(criterion.IsValid);
+        }
+
+        [Fact]
         public void WeekRunsFromTheCulturesFirstDayToItsLastDay()
         {
             var previous = Thread.CurrentThread.CurrentCulture;
@@ -76,6 +92,9 @@ namespace EVVOZODashboard.Tests.Client
                 Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
                 Assert.Equal(new DateTime(2026, 12, 6), wednesday.GetFirstDayOfWeek());
                 Assert.Equal(new DateTime(2026, 12, 12), wednesday.GetLastDayOfWeek());
+
+                Assert.Equal(TimeSpan.FromHours(1), ((long?)7200).SubtractUtcUnixEpochLong(3600));
+                Assert.Equal(TimeSpan.Zero, ((long?)-2144967296L).SubtractUtcUnixEpochLong(3600));
             }
             finally
             {

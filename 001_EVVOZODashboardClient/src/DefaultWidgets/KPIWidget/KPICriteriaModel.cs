@@ -526,7 +526,9 @@ namespace EVVOZO.Dashboard.Client.DefaultWidgets.KPIWidget
 
             // The branches are exclusive because IsLookupListVisible is the inverse flag. A lookup
             // field defaults to its first entry, or to null on an empty list, which leaves the
-            // criterion invalid. A rollup field keeps any rollup already chosen.
+            // criterion invalid. A rollup field starts with no rollup, as one chosen for another
+            // field is of another rollup type; EditCriteriaAction copies the edited rollup after
+            // the field.
             if (this.IsLookupListVisible)
             {
                 this.SelectedRollup = null;
@@ -535,6 +537,7 @@ namespace EVVOZO.Dashboard.Client.DefaultWidgets.KPIWidget
             else if (this.IsRollupListVisible)
             {
                 this.SelectedLookup = null;
+                this.SelectedRollup = null;
             }
 
             // Raised after the value reset so handlers see the final state.
