@@ -62,9 +62,8 @@ namespace EVVOZO.Dashboard.Client.Helpers
                 var date1 = dateTime1.ToLocalDateTime();
                 var date2 = dateTime2.ToLocalDateTime();
 
-                // The JAVASCRIPT_NULL marker converts to null, and .Value would then throw even
-                // though HasValue was true.
-                ticksDiff = date1.Value - date2.Value;
+                // The JAVASCRIPT_NULL marker converts to null, which also gives no difference.
+                ticksDiff = (date1 - date2).GetValueOrDefault();
             } // End of if block
 
             return ticksDiff;
