@@ -417,8 +417,9 @@ namespace EVVOZO.Dashboard.Client.ViewModels
                         default:
                             break;
                     }
-                    // The tile is checked against itself, so its own cells are ignored and only
-                    // neighbours inside its new span can block it.
+                    // The tile is checked against itself at its target row, so its own cells are
+                    // ignored and only neighbours inside its new span can block it.
+                    model.CurrentRow = targetRow;
                     if (!DoesWidgetFitInTargetLocation(model, model))
                     {
                         // Tiles to the right of the resized tile's column are pushed right by its
