@@ -21,12 +21,15 @@ namespace EVVOZO.Dashboard.Client.Views
 
         /// <summary>
         /// Save returns true and leaves IsToDelete untouched. The caller tells save from delete by
-        /// that flag.
+        /// that flag. As in the add dialog, the window stays open while the name fails validation.
         /// </summary>
         private void btnSaveSettings_Click(object sender, RoutedEventArgs e)
         {
-            DialogResult = true;
-            Close();
+            if (((AddDashboardViewModel)DataContext).IsVaid())
+            {
+                DialogResult = true;
+                Close();
+            }
         }
 
         /// <summary>
